@@ -46,5 +46,8 @@ namespace IxleTro {
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void detachEvent([In()] [MarshalAs(UnmanagedType.BStr)] string name, [In()] [MarshalAs(UnmanagedType.IDispatch)] object pDisp);
+        public virtual extern event _ICheckModuleInvokeEvents_OnCheckModuleInvokeProgressEventEventHandler OnCheckModuleInvokeProgressEvent;
+        public virtual extern event _ICheckModuleInvokeEvents_OnCheckModuleInvokeEventEventHandler OnCheckModuleInvokeEvent;
+        public virtual extern event _ICheckModuleInvokeEvents_OnCheckModuleInvokeStatusEventEventHandler OnCheckModuleInvokeStatusEvent;
     }
 }

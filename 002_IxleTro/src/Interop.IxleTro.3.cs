@@ -235,12 +235,12 @@ namespace IxleTro
         }
         
         /// <summary>
-        /// Calls Finalize directly, then SuppressFinalize, so the runtime does not queue this
+        /// Calls Finalize by reflection, then SuppressFinalize, so the runtime does not queue this
         /// object for finalization afterwards.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
             return;
         }
@@ -587,12 +587,12 @@ namespace IxleTro
         }
         
         /// <summary>
-        /// SuppressFinalize follows the direct Finalize call so that the runtime does not run
+        /// SuppressFinalize follows the Finalize call by reflection so that the runtime does not run
         /// finalization for this object afterwards.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
             return;
         }
@@ -877,12 +877,12 @@ namespace IxleTro
         }
         
         /// <summary>
-        /// Finalize is called directly here, and SuppressFinalize then keeps the runtime from
+        /// Finalize is called by reflection here, and SuppressFinalize then keeps the runtime from
         /// queuing this object for finalization.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
             return;
         }

@@ -56,6 +56,8 @@ namespace IxleTro
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(5)]
         public virtual extern void detachEvent([In, MarshalAs(UnmanagedType.BStr)] string name, [In, MarshalAs(UnmanagedType.IDispatch)] object pDisp);
+        public virtual extern event IConnectClientEvent_OnClientMessageArrivalEventEventHandler OnClientMessageArrivalEvent;
+        public virtual extern event IConnectClientEvent_OnClientDisconnectEventEventHandler OnClientDisconnectEvent;
     }
 
     /// <summary>
@@ -81,6 +83,8 @@ namespace IxleTro
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(4)]
         public virtual extern void detachEvent([In, MarshalAs(UnmanagedType.BStr)] string name, [In, MarshalAs(UnmanagedType.IDispatch)] object pDisp);
+        public virtual extern event IEvsaVikConnectServiceEvent_OnClientConnectedEventHandler OnClientConnected;
+        public virtual extern event IEvsaVikConnectServiceEvent_OnServerDisconnectEventHandler OnServerDisconnect;
     }
 
     [Guid("825CFD6D-081E-4953-AD0B-D0CF1DA694BB")]
@@ -112,6 +116,10 @@ namespace IxleTro
         [DispId(6)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void detachEvent([In, MarshalAs(UnmanagedType.BStr)] string name, [In, MarshalAs(UnmanagedType.IDispatch)] object pDisp);
+        public virtual extern event ILocalInvokeEvent_OnLocalInvokeBeginEventEventHandler OnLocalInvokeBeginEvent;
+        public virtual extern event ILocalInvokeEvent_OnLocalInvokeProgressEventEventHandler OnLocalInvokeProgressEvent;
+        public virtual extern event ILocalInvokeEvent_OnLocalInvokeEndEventEventHandler OnLocalInvokeEndEvent;
+        public virtual extern event ILocalInvokeEvent_OnLocalInvokeSessionStatusChangeEventHandler OnLocalInvokeSessionStatusChange;
     }
 
     [Guid("5DEF0910-BEC6-4285-9B6D-D2B8DA314810")]
@@ -216,5 +224,9 @@ namespace IxleTro
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(6)]
         public virtual extern void detachEvent([In, MarshalAs(UnmanagedType.BStr)] string name, [In, MarshalAs(UnmanagedType.IDispatch)] object pDisp);
+        public virtual extern event IRemoteInvokeEvent_OnRemoteInvokeEventEventHandler OnRemoteInvokeEvent;
+        public virtual extern event IRemoteInvokeEvent_OnRemoteInvokeProgressEventEventHandler OnRemoteInvokeProgressEvent;
+        public virtual extern event IRemoteInvokeEvent_OnRemoteInvokeStatusEventEventHandler OnRemoteInvokeStatusEvent;
+        public virtual extern event IRemoteInvokeEvent_OnRemoteInvokeStreamEventEventHandler OnRemoteInvokeStreamEvent;
     }
 }

@@ -50,6 +50,7 @@ namespace IxleTro
         [global::System.Runtime.InteropServices.DispIdAttribute(6)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void detachEvent([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string name, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDisp);
+        public virtual extern event IxleTro.IRemoteInvokeSessionEvent_OnRemoteInvokeSessionStatusChangeEventHandler OnRemoteInvokeSessionStatusChange;
     }
 
     /// <summary>
@@ -110,6 +111,7 @@ namespace IxleTro
         [global::System.Runtime.InteropServices.DispIdAttribute(10)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void detachEvent([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string name, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDisp);
+        public virtual extern event IxleTro.IRemoteSessionHelperEvent_OnRemoteSessionHelperStatusChangeEventHandler OnRemoteSessionHelperStatusChange;
     }
 
     /// <summary>
@@ -158,6 +160,8 @@ namespace IxleTro
         [global::System.Runtime.InteropServices.DispIdAttribute(13)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void detachEvent([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string name, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDisp);
+        public virtual extern event IxleTro.IFileTransferSessionEvent_OnFileTransferProgressEventHandler OnFileTransferProgress;
+        public virtual extern event IxleTro.IFileTransferSessionEvent_OnFileTransferStatusChangeEventHandler OnFileTransferStatusChange;
     }
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -195,5 +199,6 @@ namespace IxleTro
         [global::System.Runtime.InteropServices.DispIdAttribute(4)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void detachEvent([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string name, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDisp);
+        public virtual extern event IxleTro._ISystemMonitorEvents_MonitorEventEventHandler MonitorEvent;
     }
 }

@@ -108,6 +108,6 @@ namespace IxleTro
 			m_ConnectionPoint = icp;
 			m_aEventSinkHelpers = new ArrayList();
 		}
-		public void Dispose(){ Finalize(); System.GC.SuppressFinalize( this ); }
+		public void Dispose(){ typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null); System.GC.SuppressFinalize( this ); }
 	}
 }
