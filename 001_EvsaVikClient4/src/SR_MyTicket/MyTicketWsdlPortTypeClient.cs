@@ -48,17 +48,6 @@ namespace EvsaVik.Client4.SR_MyTicket
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public interface MyTicketWsdlPortType {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:MyTicketWsdlwsdl/IGetDataAction/getMyTicket", ReplyAction="urn:MyTicketWsdlwsdl/IGetDataAction/getMyTicketResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        IGetDataActiongetMyTicketResponse IGetDataActiongetMyTicket(IGetDataActiongetMyTicketRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:MyTicketWsdlwsdl/IGetDataAction/getMyTicket", ReplyAction="urn:MyTicketWsdlwsdl/IGetDataAction/getMyTicketResponse")]
-        System.Threading.Tasks.Task<IGetDataActiongetMyTicketResponse> IGetDataActiongetMyTicketAsync(IGetDataActiongetMyTicketRequest request);
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class MyTicketWsdlPortTypeClient : System.ServiceModel.ClientBase<MyTicketWsdlPortType>, MyTicketWsdlPortType {
         

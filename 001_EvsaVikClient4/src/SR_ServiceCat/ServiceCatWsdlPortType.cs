@@ -48,20 +48,6 @@ namespace EvsaVik.Client4.SR_ServiceCat
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public interface ServiceCatWsdlPortType {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:ServiceCatWsdlwsdl/IGetDataAction/getServiceCatList", ReplyAction="urn:ServiceCatWsdlwsdl/IGetDataAction/getServiceCatListResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        IGetDataActiongetServiceCatListResponse IGetDataActiongetServiceCatList(IGetDataActiongetServiceCatListRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:ServiceCatWsdlwsdl/IGetDataAction/getServiceCatList", ReplyAction="urn:ServiceCatWsdlwsdl/IGetDataAction/getServiceCatListResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        System.IAsyncResult BeginIGetDataActiongetServiceCatList(IGetDataActiongetServiceCatListRequest request, System.AsyncCallback callback, object asyncState);
-        
-        IGetDataActiongetServiceCatListResponse EndIGetDataActiongetServiceCatList(System.IAsyncResult result);
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class IGetDataActiongetServiceCatListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {

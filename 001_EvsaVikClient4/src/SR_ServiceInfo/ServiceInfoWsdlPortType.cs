@@ -45,20 +45,6 @@ namespace EvsaVik.Client4.SR_ServiceInfo
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public interface ServiceInfoWsdlPortType {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:ServiceInfoWsdlwsdl/IGetDataAction/getSingleServiceInfo", ReplyAction="urn:ServiceInfoWsdlwsdl/IGetDataAction/getSingleServiceInfoResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        IGetDataActiongetSingleServiceInfoResponse IGetDataActiongetSingleServiceInfo(IGetDataActiongetSingleServiceInfoRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:ServiceInfoWsdlwsdl/IGetDataAction/getSingleServiceInfo", ReplyAction="urn:ServiceInfoWsdlwsdl/IGetDataAction/getSingleServiceInfoResponse")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        System.IAsyncResult BeginIGetDataActiongetSingleServiceInfo(IGetDataActiongetSingleServiceInfoRequest request, System.AsyncCallback callback, object asyncState);
-        
-        IGetDataActiongetSingleServiceInfoResponse EndIGetDataActiongetSingleServiceInfo(System.IAsyncResult result);
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class IGetDataActiongetSingleServiceInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
