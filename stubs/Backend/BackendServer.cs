@@ -27,11 +27,15 @@ namespace EvsaVik.Backend
         private readonly HttpListener _listener = new HttpListener();
         private readonly JObject _data;
         private readonly Dictionary<string, Account> _accounts = new Dictionary<string, Account>();
+        private readonly string _prefix;
+        private readonly string _imageFolder;
         private Thread _thread;
 
         public BackendServer(string prefix, string dataFile)
         {
             _data = JObject.Parse(File.ReadAllText(dataFile));
+            _prefix = prefix;
+            _imageFolder = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(dataFile)), "img");
             _listener.Prefixes.Add(prefix);
         }
 
@@ -83,6 +87,20 @@ namespace EvsaVik.Backend
         {
             try
             {
+                // The services' images (show_pic) are files of the img folder beside the data file.
+                if (context.Request.HttpMethod == "GET")
+                {
+                    var image = Path.Combine(_imageFolder, Path.GetFileName(context.Request.Url.AbsolutePath));
+                    if (File.Exists(image))
+                        context.Response.Close(File.ReadAllBytes(image), false);
+                    else
+                    {
+                        context.Response.StatusCode = 404;
+                        context.Response.Close();
+                    }
+                    return;
+                }
+
                 XDocument request;
                 using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
                 {
@@ -186,12 +204,14 @@ namespace EvsaVik.Backend
         }
 
         /// <summary>
-        /// A service as the client reads it, without the stand-in's own "engineers" list.
+        /// A service as the client reads it, without the stand-in's own "engineers" list, and with
+        /// its image at this server.
         /// </summary>
-        private static JObject ForClient(JToken service)
+        private JObject ForClient(JToken service)
         {
             var copy = (JObject)service.DeepClone();
             copy.Remove("engineers");
+            copy["show_pic"] = _prefix + "img/" + (string)service["show_pic"];
             return copy;
         }
 
