@@ -145,10 +145,16 @@ namespace EvsaVik.Tests
         }
 
         [Fact]
-        public void RemoteViewFollowsTheEnginesStatusUntilClosed()
+        public void AcceptedRemoteViewFollowsTheEnginesStatusUntilClosed()
         {
             EngineRemoteSession session = null;
             var view = Assert.IsType<RemoteAccessViewModel>(Receive<RemoteSessionViewModel>(Engineer, () => session = Engine.RaiseSessionRequest(Engineer, RemoteAccessViewModel.RemoteAccessPluginId)));
+            Assert.True(view.IsIncoming);
+
+            // Accept and Decline hide once accepted.
+            Assert.PropertyChanged(view, "IsIncoming", view.Accept);
+            Assert.True(session.Accepted);
+            Assert.False(view.IsIncoming);
 
             session.RaiseStatusChange(RemoteSessionCommand.RSC_Finish);
             Assert.Equal(RemoteSessionCommand.RSC_Finish, view.Status);

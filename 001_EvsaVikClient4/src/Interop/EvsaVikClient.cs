@@ -51,7 +51,8 @@ namespace com.EvsaVik.Interop
         /// </summary>
         public void Login(string username, string password)
         {
-            Task.Factory.StartNew(() =>
+            // The web sign-in runs on the default scheduler, also when called from a UI continuation.
+            Task.Run(() =>
             {
                 JR_Login jr = null;
                 try

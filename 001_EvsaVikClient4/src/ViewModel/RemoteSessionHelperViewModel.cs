@@ -21,10 +21,15 @@ namespace EvsaVik.Client4.ViewModel
             _helper.OnRemoteSessionHelperStatusChange += Helper_OnRemoteSessionHelperStatusChange;
         }
 
+        bool _isIncoming;
         /// <summary>
-        /// True for the engineer's request, which waits for Accept or Decline.
+        /// True for the engineer's request while it waits for Accept or Decline.
         /// </summary>
-        public bool IsIncoming { get; private set; }
+        public bool IsIncoming
+        {
+            get { return _isIncoming; }
+            private set { Set(() => IsIncoming, ref _isIncoming, value); }
+        }
 
         RemoteSessionCommand _status;
         public RemoteSessionCommand Status
@@ -57,6 +62,7 @@ namespace EvsaVik.Client4.ViewModel
         public void Accept()
         {
             _helper.Accept(false, string.Empty);
+            IsIncoming = false;
         }
 
         public void Decline()
