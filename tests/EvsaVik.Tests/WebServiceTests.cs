@@ -77,7 +77,7 @@ namespace EvsaVik.Tests
             string name = InstallConfig.NamePrefix + serial;
             var client = new UserRegisterForAutoWsdlPortTypeClient();
             Func<JR_Register> register = () => JsonConvert.DeserializeObject<JR_Register>(client.IGetDataActionclientRegisterForAuto(
-                name, serial, serial, InstallConfig.ChannelCode, InstallConfig.MspCode, "", "", "", "autoReg", 0));
+                name, Guid.NewGuid().ToString("N"), serial, InstallConfig.ChannelCode, InstallConfig.MspCode, "", "", "", "autoReg", 0));
 
             var first = register();
             Assert.Equal(0, first.Flag);

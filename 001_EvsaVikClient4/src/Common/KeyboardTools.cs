@@ -25,6 +25,7 @@ namespace EvsaVik.Client4.Common
 				keyboardProc.StartInfo.Arguments = "/none";
 				keyboardProc.StartInfo.FileName = commonFilesPath;
 				keyboardProc.Start();
+				keyboardProc.Dispose();
 			}
 		}
 

@@ -60,6 +60,7 @@ namespace com.EvsaVik.Interop
                     var client = new UserLoginWsdlPortTypeClient();
                     int timestamp = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
                     string jsonString = client.IGetDataActionclientLogin(username, password, "client", InstallConfig.MspCode, timestamp, "", 0);
+                    client.Close();
                     jr = JsonConvert.DeserializeObject<JR_Login>(jsonString);
                 }
                 catch (Exception ex)

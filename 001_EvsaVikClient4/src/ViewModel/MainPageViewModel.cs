@@ -108,6 +108,7 @@ namespace EvsaVik.Client4.ViewModel
 
                 EngineerListWsdlPortTypeClient client = new EngineerListWsdlPortTypeClient();
                 string jsonString = client.IGetDataActiongetDefaultEngineerList(Config.InstallConfig.MspCode);
+                client.Close();
 
                 JR_EngineerList jr = JsonConvert.DeserializeObject<JR_EngineerList>(jsonString);
                 if (jr != null && jr.ResultCode == 0 && jr.ResultContent != null)
@@ -196,6 +197,7 @@ namespace EvsaVik.Client4.ViewModel
             {
                 ServiceCatWsdlPortTypeClient client = new ServiceCatWsdlPortTypeClient();
                 string jsonString = client.IGetDataActiongetServiceCatList(Config.InstallConfig.ChannelCode, 0);
+                client.Close();
 
                 LogTools.WriteLoger(string.Format("获取服务类别json列表"));
 
@@ -246,6 +248,7 @@ namespace EvsaVik.Client4.ViewModel
                             CatCollection.Add(catViewModel);
                         }));
                     }
+                    clientServiceList.Close();
                     LogTools.WriteLoger("成功加载服务列表");
                 }
             }
@@ -266,11 +269,11 @@ namespace EvsaVik.Client4.ViewModel
             if (string.IsNullOrEmpty(Config.AppConfig.UserName) || string.IsNullOrEmpty(Config.AppConfig.Password))
             {
                 // Registration is automatic when either the stored user name or the stored
-                // password is empty. The PC serial is used as both the account and the password,
-                // and the name is the serial with the install prefix.
+                // password is empty. The account is the PC serial with the install prefix, the
+                // name is the serial, and the password is random.
                 string name = string.Format("{0}{1}", Config.InstallConfig.NamePrefix, AssetConfig.PcSN);
                 string account = AssetConfig.PcSN;
-                string password = AssetConfig.PcSN;
+                string password = Guid.NewGuid().ToString("N");
 
                 
                 try
@@ -280,8 +283,8 @@ namespace EvsaVik.Client4.ViewModel
                     var client = new UserRegisterForAutoWsdlPortTypeClient();
                     var jsonString = client.IGetDataActionclientRegisterForAuto(
                         name,
-                        account,
                         password,
+                        account,
                         Config.InstallConfig.ChannelCode,
                         Config.InstallConfig.MspCode,
                         "",
@@ -289,17 +292,17 @@ namespace EvsaVik.Client4.ViewModel
                         "",
                         "autoReg",
                         0);
+                    client.Close();
 
                     var jr = JsonConvert.DeserializeObject<JR_Register>(jsonString);
                     // Here a Flag of 0 means success. The stored credentials are then replaced, so
-                    // later starts skip auto-registration. Password takes account, which holds the
-                    // same serial as password.
+                    // later starts skip auto-registration.
                     if (jr != null && jr.Flag == 0)
                     {
                         LogTools.WriteLoger("自动注册成功");
 
                         EvsaVik.Client4.Config.AppConfig.UserName = name;
-                        EvsaVik.Client4.Config.AppConfig.Password = account;
+                        EvsaVik.Client4.Config.AppConfig.Password = password;
 
                         StatusText = StringManager.RegisterSuccessfull;
                     }

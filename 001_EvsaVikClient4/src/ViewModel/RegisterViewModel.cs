@@ -53,6 +53,7 @@ namespace EvsaVik.Client4.ViewModel
                         Address,
                         "autoReg",
                         0);
+            client.Close();
 
             var jr = JsonSeralizer.JsonStringToObject<JR_Register>(jsonString);                
         }

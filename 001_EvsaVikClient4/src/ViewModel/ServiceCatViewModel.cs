@@ -35,6 +35,7 @@ namespace EvsaVik.Client4.ViewModel
         {
             var client = new getFirstCatServiceListWsdlPortTypeClient();
             string jsonString = client.IGetDataActiongetFirstCatServiceList(this.Model.ChannelCode, Config.InstallConfig.MspCode, this.Model.ID);
+            client.Close();
 
             var jr = JsonConvert.DeserializeObject<JR_ServiceListByCat>(jsonString);
 

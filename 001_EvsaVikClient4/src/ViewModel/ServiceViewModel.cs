@@ -13,6 +13,7 @@ using System.Windows.Threading;
 
 namespace EvsaVik.Client4.ViewModel
 {
+    using EvsaVik.Client4.Common;
     using EvsaVik.Client4.SR_ServiceInfo;
     using EvsaVik.Client4.JsonResult;
     using Newtonsoft.Json;
@@ -27,16 +28,18 @@ namespace EvsaVik.Client4.ViewModel
         public ServiceInfo Model { get; set; }
 
         private BitmapSource _image;
+        private Task _imageLoad;
         public BitmapSource Image
         {
             get
             {
-                // The first read starts LoadImage without awaiting it. On a cache hit the image is
-                // set before this returns. After a download, the getter returns null until the
-                // setter raises the change.
-                if (_image == null)
+                // The first read starts LoadImage without awaiting it, and a read after a failed load
+                // starts it again. On a cache hit the image is set before this returns. After a
+                // download, the getter returns null until the setter raises the change.
+                if (_image == null && (_imageLoad == null || _imageLoad.IsFaulted))
                 {
-                    LoadImage();
+                    _imageLoad = LoadImage();
+                    _imageLoad.ContinueWith(t => LogTools.WriteLoger("加载服务图片出现异常", t.Exception), TaskContinuationOptions.OnlyOnFaulted);
                 }
 
                 return _image;
@@ -70,8 +73,11 @@ namespace EvsaVik.Client4.ViewModel
                 return;
             }            
             
-            WebClient client = new WebClient();
-            var buff = await client.DownloadDataTaskAsync(Model.ImageUrl);
+            byte[] buff;
+            using (WebClient client = new WebClient())
+            {
+                buff = await client.DownloadDataTaskAsync(Model.ImageUrl);
+            }
             
             try
             {
@@ -83,10 +89,11 @@ namespace EvsaVik.Client4.ViewModel
             }
             catch (IOException)
             {
-
+                // The cache file may be missing or partial, so the image is built from the downloaded bytes.
+                Image = BitmapFrame.Create(new MemoryStream(buff));
+                return;
             }
             
-            // The image is always built from the cache file path, not from the downloaded bytes.
             Image = BitmapFrame.Create(new Uri(cacheName, UriKind.Absolute));            
         }
 
@@ -107,7 +114,7 @@ namespace EvsaVik.Client4.ViewModel
                 if (_isPurchaseYearService == value)
                     return;
 
-                Set("_isPurchaseYearService", ref _isPurchaseYearService, value);
+                Set(() => IsPurchaseYearService, ref _isPurchaseYearService, value);
             }
         }
 
@@ -123,7 +130,7 @@ namespace EvsaVik.Client4.ViewModel
             {
                 if (_isPurchaseThisService == value)
                     return;
-                Set("_isPurchaseThisService", ref _isPurchaseThisService, value);
+                Set(() => IsPurchaseThisService, ref _isPurchaseThisService, value);
             }
         }
 
@@ -168,6 +175,7 @@ namespace EvsaVik.Client4.ViewModel
             var client = new ServiceInfoWsdlPortTypeClient();
 
             var jsonString = client.IGetDataActiongetSingleServiceInfo(this.Model.ProductCode, this.Model.MspCode);
+            client.Close();
 
             var jr_ServiceInfo = JsonConvert.DeserializeObject<JR_ServiceInfo>(jsonString);
 
