@@ -13,7 +13,7 @@ namespace IxleTro
     [Guid("DA01AB2A-98F4-4ACE-B51B-69A15FE432BE")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    [TypeLibType(0x2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CCommunicatorFactoryClass : ICommunicatorFactory, CCommunicatorFactory
     {
         /// <summary>
@@ -32,9 +32,9 @@ namespace IxleTro
     /// </summary>
     [ComImport]
     [Guid("EA50D8CA-703C-4F6C-8874-7B73B4D6C7F1")]
-    [ComSourceInterfaces("IxleTro.IConnectClientEvent\x0\0")]
+    [ComSourceInterfaces("IxleTro.IConnectClientEvent\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(0x2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CConnectClientClass : IConnectClient, CConnectClient, IConnectClientEvent_Event
     {
         [DispId(1)]
@@ -65,10 +65,10 @@ namespace IxleTro
     /// double-null-terminated source list.
     /// </summary>
     [Guid("C4121600-4947-48F7-9981-866A1C7A2A08")]
-    [ComSourceInterfaces("IxleTro.IEvsaVikConnectServiceEvent\x0\0")]
+    [ComSourceInterfaces("IxleTro.IEvsaVikConnectServiceEvent\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    [TypeLibType(0x2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CEvsaVikConnectServiceClass : IEvsaVikConnectService, CEvsaVikConnectService, IEvsaVikConnectServiceEvent_Event
     {
         [DispId(1)]
@@ -88,10 +88,10 @@ namespace IxleTro
     }
 
     [Guid("825CFD6D-081E-4953-AD0B-D0CF1DA694BB")]
-    [ComSourceInterfaces("IxleTro.ILocalInvokeEvent\x0\0")]
+    [ComSourceInterfaces("IxleTro.ILocalInvokeEvent\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    [TypeLibType(0x2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CLocalInvokeClass : ILocalInvoke, CLocalInvoke, ILocalInvokeEvent_Event
     {
         /// <summary>
@@ -125,7 +125,7 @@ namespace IxleTro
     [Guid("5DEF0910-BEC6-4285-9B6D-D2B8DA314810")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    [TypeLibType(0x2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CMessageErrorClass : IMessageError, CMessageError
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -154,11 +154,11 @@ namespace IxleTro
     }
 
     /// <summary>
-    /// TypeLibType 0x400 differs from the other classes, which use 0x2; the collection is only
-    /// meant to be reached through GetAllPlugin and enumeration.
+    /// TypeLibType FAggregatable differs from the other classes, which use FCanCreate; the
+    /// collection is only meant to be reached through GetAllPlugin and enumeration.
     /// </summary>
     [Guid("1EFC6F31-6168-4488-BDBC-8B6CB5E95E49")]
-    [TypeLibType(0x400)]
+    [TypeLibType(TypeLibTypeFlags.FAggregatable)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class CPluginInfoCollectionClass : IPluginInfoCollection, CPluginInfoCollection, IEnumerable
@@ -169,14 +169,14 @@ namespace IxleTro
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(-4)]
-        [TypeLibFunc((short) 0x1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
     }
 
     [Guid("FBB22E83-004F-4BCA-B4A8-D3F3A672AAFF")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(0x2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class CPluginManagerClass : IPluginManager, CPluginManager
     {
@@ -196,9 +196,9 @@ namespace IxleTro
 
     [ComImport]
     [Guid("A40923A9-6CE6-446A-ABF9-C65A5215FA67")]
-    [TypeLibType(0x2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComSourceInterfaces("IxleTro.IRemoteInvokeEvent\x0\0")]
+    [ComSourceInterfaces("IxleTro.IRemoteInvokeEvent\0\0")]
     public class CRemoteInvokeClass : IRemoteInvoke, CRemoteInvoke, IRemoteInvokeEvent_Event
     {
         /// <summary>

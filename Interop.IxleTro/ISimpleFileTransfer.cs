@@ -3,11 +3,11 @@ namespace IxleTro {
     
     
     /// <summary>
-    /// TypeLibType 4160 is the flag pair Dispatchable (4096) plus Dual (64), so the interface can
+    /// TypeLibType is the flag pair Dispatchable plus Dual, so the interface can
     /// be called both through its vtable and through IDispatch; its members must stay in the native
     /// order.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("AF93C4FA-589F-496F-95D8-2A57716AFB24")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISimpleFileTransfer {

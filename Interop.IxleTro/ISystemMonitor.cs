@@ -3,10 +3,10 @@ namespace IxleTro {
     
     
     /// <summary>
-    /// Dispatchable plus dual (4096 + 64), like the other ComImport interfaces here, so method
+    /// Dispatchable plus dual, like the other ComImport interfaces here, so method
     /// order and DispIds must follow the type library.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("0CE31D29-9D6A-4F9C-8EB7-DA406740318E")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISystemMonitor {

@@ -4,11 +4,11 @@ namespace IxleTro {
     
     
     /// <summary>
-    /// Dual dispatchable interface (4160); member order and DispIds must match the native
+    /// Dual dispatchable interface; member order and DispIds must match the native
     /// definition.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("93636639-BC30-4F3B-9DA7-64093CCC0220")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IUpdate {
         
@@ -34,11 +34,11 @@ namespace IxleTro {
     }
     
     /// <summary>
-    /// InterfaceType 2 makes this a pure dispinterface, called only by DispId through IDispatch,
-    /// and 4096 marks it dispatchable; the DispId, not the method name, is what binds a call.
+    /// InterfaceIsIDispatch makes this a pure dispinterface, called only by DispId through IDispatch,
+    /// and FDispatchable marks it dispatchable; the DispId, not the method name, is what binds a call.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("8957831F-6A65-4D4E-A22B-92CA53F0DAFA")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IUpdateEvent {

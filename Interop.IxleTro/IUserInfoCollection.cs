@@ -8,7 +8,7 @@ namespace IxleTro {
     /// Dual dispatchable collection; deriving from IEnumerable lets foreach run over it through
     /// GetEnumerator.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("66D602D0-91E0-45AB-A366-F22D644251A9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IUserInfoCollection : System.Collections.IEnumerable {
@@ -36,11 +36,11 @@ namespace IxleTro {
         void RemoveAt([System.Runtime.InteropServices.InAttribute()] int index);
         
         /// <summary>
-        /// DispId -4 is DISPID_NEWENUM, which COM clients use to find the enumerator; TypeLibFunc 1
+        /// DispId -4 is DISPID_NEWENUM, which COM clients use to find the enumerator; TypeLibFunc FRestricted
         /// hides it from type browsers.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, C" +
             "ustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]

@@ -1,13 +1,13 @@
 namespace IxleTro
 {
     /// <summary>
-    /// Flags 4160 mark this as a dual, dispatchable interface, so the vtable order of the members
+    /// FDispatchable and FDual mark this as a dual, dispatchable interface, so the vtable order of the members
     /// below must match the native definition. Reordering, inserting or removing a method shifts
     /// every later slot and calls the wrong native function.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("FA7FAA2E-1F8C-442F-B6D7-1010ED778468")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IRemoteInvoke
     {
         
@@ -51,13 +51,13 @@ namespace IxleTro
     public delegate void IRemoteInvokeEvent_OnRemoteInvokeProgressEventEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] CRemoteInvoke invoke, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string MethodName, [System.Runtime.InteropServices.InAttribute()] int progress);
     
     /// <summary>
-    /// InterfaceType 2 makes this a pure dispinterface: calls arrive through IDispatch::Invoke by
+    /// InterfaceIsIDispatch makes this a pure dispinterface: calls arrive through IDispatch::Invoke by
     /// dispatch id, so only the ids and parameter types matter, not the member order.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("9180BBAA-3933-47E8-912C-24DD713853BE")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRemoteInvokeSessionEvent
     {
         
@@ -83,7 +83,7 @@ namespace IxleTro
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("749863B5-AEDB-4343-8B66-35D3C943AE93")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IRemoteInvokeSessionHelper
     {
         
@@ -124,7 +124,7 @@ namespace IxleTro
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("B891EE9F-6455-4B1D-9FC3-77A7902E742D")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IRemoteSessionHelper
     {
         
@@ -179,9 +179,9 @@ namespace IxleTro
     /// IDispatch::Invoke.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("C67031F8-B987-45D6-B674-7B31F38157CB")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRemoteSessionHelperEvent
     {
         

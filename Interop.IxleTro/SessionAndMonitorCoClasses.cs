@@ -9,8 +9,8 @@ namespace IxleTro
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("F5B0AB64-C08B-4F0B-AB6E-2C503277DEC5")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("IxleTro.IRemoteInvokeSessionEvent\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CRemoteInvokeSessionHelperClass : IxleTro.IRemoteInvokeSessionHelper, IxleTro.CRemoteInvokeSessionHelper, IxleTro.IRemoteInvokeSessionEvent_Event
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -58,8 +58,8 @@ namespace IxleTro
     /// "\0\0" ending or the runtime will not find the source interface for event hookup.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("IxleTro.IRemoteSessionHelperEvent\0\0")]
     [global::System.Runtime.InteropServices.GuidAttribute("0FA62C93-309E-40C7-B8AB-64B8DCC59214")]
     public class CRemoteSessionHelperClass : IxleTro.IRemoteSessionHelper, IxleTro.CRemoteSessionHelper, IxleTro.IRemoteSessionHelperEvent_Event
@@ -121,8 +121,8 @@ namespace IxleTro
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("915B23EC-DD7F-48BB-8EAC-1CF2385E96B4")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("IxleTro.IFileTransferSessionEvent\0\0")]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CSimpleFileTransferClass : IxleTro.ISimpleFileTransfer, IxleTro.CSimpleFileTransfer, IxleTro.IFileTransferSessionEvent_Event
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -167,8 +167,8 @@ namespace IxleTro
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("IxleTro._ISystemMonitorEvents\0\0")]
     [global::System.Runtime.InteropServices.GuidAttribute("68E5F3D9-3199-44DE-9E31-008C898407F6")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CSystemMonitorClass : IxleTro.ISystemMonitor, IxleTro.CSystemMonitor, IxleTro._ISystemMonitorEvents_Event
     {
         /// <summary>
