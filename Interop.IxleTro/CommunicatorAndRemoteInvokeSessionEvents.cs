@@ -26,13 +26,13 @@ namespace IxleTro
             // If the container has no point for this ID, the call throws and neither field is set,
             // so the next add tries again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpEventGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // Init runs only while the point is null, and the list is created along with it, so
             // the two fields are either both set or both null.
             this.m_aEventSinkHelpers = new ArrayList();
         }
         
-        public void add_OnWebLoginEvent(ICommunicatorEvent_OnWebLoginEventEventHandler eventSink)
+        public void add_OnWebLoginEvent(ICommunicatorEvent_OnWebLoginEventEventHandler handler)
         {
             // Adds and removes for every event kind share one list and one connection point, so
             // they all lock the same provider instance.
@@ -54,12 +54,12 @@ namespace IxleTro
                 tmpSinkHelper.m_dwCookie = cookie;
                 // The delegate is attached only after Advise returns, so for a short time the
                 // helper is connected with no delegate set.
-                tmpSinkHelper.m_OnWebLoginEventDelegate = eventSink;
+                tmpSinkHelper.m_OnWebLoginEventDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
         }
         
-        public void remove_OnWebLoginEvent(ICommunicatorEvent_OnWebLoginEventEventHandler eventSink)
+        public void remove_OnWebLoginEvent(ICommunicatorEvent_OnWebLoginEventEventHandler handler)
         {
             lock (this) {
                 // A null list means no add has run yet or the last handler was already removed,
@@ -80,7 +80,7 @@ namespace IxleTro
                             // built from the same instance and method matches the one passed to
                             // add. Only helpers whose web-login delegate is set can match.
                             if ((((tmpSinkHelper.m_OnWebLoginEventDelegate != null) 
-                                        && (tmpSinkHelper.m_OnWebLoginEventDelegate.Equals(eventSink) == true)) 
+                                        && (tmpSinkHelper.m_OnWebLoginEventDelegate.Equals(handler) == true)) 
                                         == true)) {
                                 // The helper leaves the list before Unadvise runs. If Unadvise
                                 // throws, the entry is already gone and a later remove with the
@@ -120,7 +120,7 @@ namespace IxleTro
         /// Same add pattern as add_OnWebLoginEvent, with the handler stored in
         /// m_OnCommLoginEventDelegate.
         /// </summary>
-        public void add_OnCommLoginEvent(ICommunicatorEvent_OnCommLoginEventEventHandler eventSink)
+        public void add_OnCommLoginEvent(ICommunicatorEvent_OnCommLoginEventEventHandler handler)
         {
             lock (this) {
                 int cookie;
@@ -131,16 +131,16 @@ namespace IxleTro
                 tmpSinkHelper = new ICommunicatorEvent_SinkHelper();
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
                 tmpSinkHelper.m_dwCookie = cookie;
-                tmpSinkHelper.m_OnCommLoginEventDelegate = eventSink;
+                tmpSinkHelper.m_OnCommLoginEventDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
         }
         
         /// <summary>
-        /// Removes the first helper whose m_OnCommLoginEventDelegate equals eventSink. Removing the
+        /// Removes the first helper whose m_OnCommLoginEventDelegate equals handler. Removing the
         /// last handler of any kind releases the shared point.
         /// </summary>
-        public void remove_OnCommLoginEvent(ICommunicatorEvent_OnCommLoginEventEventHandler eventSink)
+        public void remove_OnCommLoginEvent(ICommunicatorEvent_OnCommLoginEventEventHandler handler)
         {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -153,7 +153,7 @@ namespace IxleTro
                         do {
                             tmpSinkHelper = ((ICommunicatorEvent_SinkHelper)(this.m_aEventSinkHelpers[iEventCounter]));
                             if ((((tmpSinkHelper.m_OnCommLoginEventDelegate != null) 
-                                        && (tmpSinkHelper.m_OnCommLoginEventDelegate.Equals(eventSink) == true)) 
+                                        && (tmpSinkHelper.m_OnCommLoginEventDelegate.Equals(handler) == true)) 
                                         == true)) {
                                 this.m_aEventSinkHelpers.RemoveAt(iEventCounter);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -175,7 +175,7 @@ namespace IxleTro
         /// <summary>
         /// Same add pattern, with the handler stored in m_OnMessageSendFailureEventDelegate.
         /// </summary>
-        public void add_OnMessageSendFailureEvent(ICommunicatorEvent_OnMessageSendFailureEventEventHandler eventSink)
+        public void add_OnMessageSendFailureEvent(ICommunicatorEvent_OnMessageSendFailureEventEventHandler handler)
         {
             lock (this) {
                 int cookie;
@@ -186,7 +186,7 @@ namespace IxleTro
                 tmpSinkHelper = new ICommunicatorEvent_SinkHelper();
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
                 tmpSinkHelper.m_dwCookie = cookie;
-                tmpSinkHelper.m_OnMessageSendFailureEventDelegate = eventSink;
+                tmpSinkHelper.m_OnMessageSendFailureEventDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
         }
@@ -194,7 +194,7 @@ namespace IxleTro
         /// <summary>
         /// Matches on m_OnMessageSendFailureEventDelegate and uses the same shared teardown rule.
         /// </summary>
-        public void remove_OnMessageSendFailureEvent(ICommunicatorEvent_OnMessageSendFailureEventEventHandler eventSink)
+        public void remove_OnMessageSendFailureEvent(ICommunicatorEvent_OnMessageSendFailureEventEventHandler handler)
         {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -207,7 +207,7 @@ namespace IxleTro
                         do {
                             tmpSinkHelper = ((ICommunicatorEvent_SinkHelper)(this.m_aEventSinkHelpers[iEventCounter]));
                             if ((((tmpSinkHelper.m_OnMessageSendFailureEventDelegate != null) 
-                                        && (tmpSinkHelper.m_OnMessageSendFailureEventDelegate.Equals(eventSink) == true)) 
+                                        && (tmpSinkHelper.m_OnMessageSendFailureEventDelegate.Equals(handler) == true)) 
                                         == true)) {
                                 this.m_aEventSinkHelpers.RemoveAt(iEventCounter);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -229,7 +229,7 @@ namespace IxleTro
         /// <summary>
         /// Same add pattern, with the handler stored in m_OnMessageRecieveEventDelegate.
         /// </summary>
-        public void add_OnMessageRecieveEvent(ICommunicatorEvent_OnMessageRecieveEventEventHandler eventSink)
+        public void add_OnMessageRecieveEvent(ICommunicatorEvent_OnMessageRecieveEventEventHandler handler)
         {
             lock (this) {
                 int cookie;
@@ -240,7 +240,7 @@ namespace IxleTro
                 tmpSinkHelper = new ICommunicatorEvent_SinkHelper();
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
                 tmpSinkHelper.m_dwCookie = cookie;
-                tmpSinkHelper.m_OnMessageRecieveEventDelegate = eventSink;
+                tmpSinkHelper.m_OnMessageRecieveEventDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
         }
@@ -248,7 +248,7 @@ namespace IxleTro
         /// <summary>
         /// Matches on m_OnMessageRecieveEventDelegate and uses the same shared teardown rule.
         /// </summary>
-        public void remove_OnMessageRecieveEvent(ICommunicatorEvent_OnMessageRecieveEventEventHandler eventSink)
+        public void remove_OnMessageRecieveEvent(ICommunicatorEvent_OnMessageRecieveEventEventHandler handler)
         {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -261,7 +261,7 @@ namespace IxleTro
                         do {
                             tmpSinkHelper = ((ICommunicatorEvent_SinkHelper)(this.m_aEventSinkHelpers[iEventCounter]));
                             if ((((tmpSinkHelper.m_OnMessageRecieveEventDelegate != null) 
-                                        && (tmpSinkHelper.m_OnMessageRecieveEventDelegate.Equals(eventSink) == true)) 
+                                        && (tmpSinkHelper.m_OnMessageRecieveEventDelegate.Equals(handler) == true)) 
                                         == true)) {
                                 this.m_aEventSinkHelpers.RemoveAt(iEventCounter);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -283,7 +283,7 @@ namespace IxleTro
         /// <summary>
         /// Same add pattern, with the handler stored in m_OnCustomMessageRecieveEventDelegate.
         /// </summary>
-        public void add_OnCustomMessageRecieveEvent(ICommunicatorEvent_OnCustomMessageRecieveEventEventHandler eventSink)
+        public void add_OnCustomMessageRecieveEvent(ICommunicatorEvent_OnCustomMessageRecieveEventEventHandler handler)
         {
             lock (this) {
                 int cookie;
@@ -294,7 +294,7 @@ namespace IxleTro
                 tmpSinkHelper = new ICommunicatorEvent_SinkHelper();
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
                 tmpSinkHelper.m_dwCookie = cookie;
-                tmpSinkHelper.m_OnCustomMessageRecieveEventDelegate = eventSink;
+                tmpSinkHelper.m_OnCustomMessageRecieveEventDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
         }
@@ -302,7 +302,7 @@ namespace IxleTro
         /// <summary>
         /// Matches on m_OnCustomMessageRecieveEventDelegate and uses the same shared teardown rule.
         /// </summary>
-        public void remove_OnCustomMessageRecieveEvent(ICommunicatorEvent_OnCustomMessageRecieveEventEventHandler eventSink)
+        public void remove_OnCustomMessageRecieveEvent(ICommunicatorEvent_OnCustomMessageRecieveEventEventHandler handler)
         {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -315,7 +315,7 @@ namespace IxleTro
                         do {
                             tmpSinkHelper = ((ICommunicatorEvent_SinkHelper)(this.m_aEventSinkHelpers[iEventCounter]));
                             if ((((tmpSinkHelper.m_OnCustomMessageRecieveEventDelegate != null) 
-                                        && (tmpSinkHelper.m_OnCustomMessageRecieveEventDelegate.Equals(eventSink) 
+                                        && (tmpSinkHelper.m_OnCustomMessageRecieveEventDelegate.Equals(handler) 
                                             == true)) 
                                         == true)) {
                                 this.m_aEventSinkHelpers.RemoveAt(iEventCounter);
@@ -338,7 +338,7 @@ namespace IxleTro
         /// <summary>
         /// Same add pattern, with the handler stored in m_OnFileRecievedEventDelegate.
         /// </summary>
-        public void add_OnFileRecievedEvent(ICommunicatorEvent_OnFileRecievedEventEventHandler eventSink)
+        public void add_OnFileRecievedEvent(ICommunicatorEvent_OnFileRecievedEventEventHandler handler)
         {
             lock (this) {
                 int cookie;
@@ -349,7 +349,7 @@ namespace IxleTro
                 tmpSinkHelper = new ICommunicatorEvent_SinkHelper();
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
                 tmpSinkHelper.m_dwCookie = cookie;
-                tmpSinkHelper.m_OnFileRecievedEventDelegate = eventSink;
+                tmpSinkHelper.m_OnFileRecievedEventDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
         }
@@ -357,7 +357,7 @@ namespace IxleTro
         /// <summary>
         /// Matches on m_OnFileRecievedEventDelegate and uses the same shared teardown rule.
         /// </summary>
-        public void remove_OnFileRecievedEvent(ICommunicatorEvent_OnFileRecievedEventEventHandler eventSink)
+        public void remove_OnFileRecievedEvent(ICommunicatorEvent_OnFileRecievedEventEventHandler handler)
         {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -370,7 +370,7 @@ namespace IxleTro
                         do {
                             tmpSinkHelper = ((ICommunicatorEvent_SinkHelper)(this.m_aEventSinkHelpers[iEventCounter]));
                             if ((((tmpSinkHelper.m_OnFileRecievedEventDelegate != null) 
-                                        && (tmpSinkHelper.m_OnFileRecievedEventDelegate.Equals(eventSink) == true)) 
+                                        && (tmpSinkHelper.m_OnFileRecievedEventDelegate.Equals(handler) == true)) 
                                         == true)) {
                                 this.m_aEventSinkHelpers.RemoveAt(iEventCounter);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -392,7 +392,7 @@ namespace IxleTro
         /// <summary>
         /// Same add pattern, with the handler stored in m_OnRemoteSessionRequestEventDelegate.
         /// </summary>
-        public void add_OnRemoteSessionRequestEvent(ICommunicatorEvent_OnRemoteSessionRequestEventEventHandler eventSink)
+        public void add_OnRemoteSessionRequestEvent(ICommunicatorEvent_OnRemoteSessionRequestEventEventHandler handler)
         {
             lock (this) {
                 int cookie;
@@ -403,7 +403,7 @@ namespace IxleTro
                 tmpSinkHelper = new ICommunicatorEvent_SinkHelper();
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
                 tmpSinkHelper.m_dwCookie = cookie;
-                tmpSinkHelper.m_OnRemoteSessionRequestEventDelegate = eventSink;
+                tmpSinkHelper.m_OnRemoteSessionRequestEventDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
         }
@@ -411,7 +411,7 @@ namespace IxleTro
         /// <summary>
         /// Matches on m_OnRemoteSessionRequestEventDelegate and uses the same shared teardown rule.
         /// </summary>
-        public void remove_OnRemoteSessionRequestEvent(ICommunicatorEvent_OnRemoteSessionRequestEventEventHandler eventSink)
+        public void remove_OnRemoteSessionRequestEvent(ICommunicatorEvent_OnRemoteSessionRequestEventEventHandler handler)
         {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -424,7 +424,7 @@ namespace IxleTro
                         do {
                             tmpSinkHelper = ((ICommunicatorEvent_SinkHelper)(this.m_aEventSinkHelpers[iEventCounter]));
                             if ((((tmpSinkHelper.m_OnRemoteSessionRequestEventDelegate != null) 
-                                        && (tmpSinkHelper.m_OnRemoteSessionRequestEventDelegate.Equals(eventSink) 
+                                        && (tmpSinkHelper.m_OnRemoteSessionRequestEventDelegate.Equals(handler) 
                                             == true)) 
                                         == true)) {
                                 this.m_aEventSinkHelpers.RemoveAt(iEventCounter);
@@ -447,7 +447,7 @@ namespace IxleTro
         /// <summary>
         /// Same add pattern, with the handler stored in m_OnRemoteInvokeRequestEventDelegate.
         /// </summary>
-        public void add_OnRemoteInvokeRequestEvent(ICommunicatorEvent_OnRemoteInvokeRequestEventEventHandler eventSink)
+        public void add_OnRemoteInvokeRequestEvent(ICommunicatorEvent_OnRemoteInvokeRequestEventEventHandler handler)
         {
             lock (this) {
                 int cookie;
@@ -458,7 +458,7 @@ namespace IxleTro
                 tmpSinkHelper = new ICommunicatorEvent_SinkHelper();
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
                 tmpSinkHelper.m_dwCookie = cookie;
-                tmpSinkHelper.m_OnRemoteInvokeRequestEventDelegate = eventSink;
+                tmpSinkHelper.m_OnRemoteInvokeRequestEventDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
         }
@@ -466,7 +466,7 @@ namespace IxleTro
         /// <summary>
         /// Matches on m_OnRemoteInvokeRequestEventDelegate and uses the same shared teardown rule.
         /// </summary>
-        public void remove_OnRemoteInvokeRequestEvent(ICommunicatorEvent_OnRemoteInvokeRequestEventEventHandler eventSink)
+        public void remove_OnRemoteInvokeRequestEvent(ICommunicatorEvent_OnRemoteInvokeRequestEventEventHandler handler)
         {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -479,7 +479,7 @@ namespace IxleTro
                         do {
                             tmpSinkHelper = ((ICommunicatorEvent_SinkHelper)(this.m_aEventSinkHelpers[iEventCounter]));
                             if ((((tmpSinkHelper.m_OnRemoteInvokeRequestEventDelegate != null) 
-                                        && (tmpSinkHelper.m_OnRemoteInvokeRequestEventDelegate.Equals(eventSink) 
+                                        && (tmpSinkHelper.m_OnRemoteInvokeRequestEventDelegate.Equals(handler) 
                                             == true)) 
                                         == true)) {
                                 this.m_aEventSinkHelpers.RemoveAt(iEventCounter);
@@ -502,7 +502,7 @@ namespace IxleTro
         /// <summary>
         /// Same add pattern, with the handler stored in m_OnUserStatusChangeEventDelegate.
         /// </summary>
-        public void add_OnUserStatusChangeEvent(ICommunicatorEvent_OnUserStatusChangeEventEventHandler eventSink)
+        public void add_OnUserStatusChangeEvent(ICommunicatorEvent_OnUserStatusChangeEventEventHandler handler)
         {
             lock (this) {
                 int cookie;
@@ -513,7 +513,7 @@ namespace IxleTro
                 tmpSinkHelper = new ICommunicatorEvent_SinkHelper();
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
                 tmpSinkHelper.m_dwCookie = cookie;
-                tmpSinkHelper.m_OnUserStatusChangeEventDelegate = eventSink;
+                tmpSinkHelper.m_OnUserStatusChangeEventDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
         }
@@ -521,7 +521,7 @@ namespace IxleTro
         /// <summary>
         /// Matches on m_OnUserStatusChangeEventDelegate and uses the same shared teardown rule.
         /// </summary>
-        public void remove_OnUserStatusChangeEvent(ICommunicatorEvent_OnUserStatusChangeEventEventHandler eventSink)
+        public void remove_OnUserStatusChangeEvent(ICommunicatorEvent_OnUserStatusChangeEventEventHandler handler)
         {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -534,7 +534,7 @@ namespace IxleTro
                         do {
                             tmpSinkHelper = ((ICommunicatorEvent_SinkHelper)(this.m_aEventSinkHelpers[iEventCounter]));
                             if ((((tmpSinkHelper.m_OnUserStatusChangeEventDelegate != null) 
-                                        && (tmpSinkHelper.m_OnUserStatusChangeEventDelegate.Equals(eventSink) 
+                                        && (tmpSinkHelper.m_OnUserStatusChangeEventDelegate.Equals(handler) 
                                             == true)) 
                                         == true)) {
                                 this.m_aEventSinkHelpers.RemoveAt(iEventCounter);
@@ -557,7 +557,7 @@ namespace IxleTro
         /// <summary>
         /// Same add pattern, with the handler stored in m_OnPluginUIMessageEventDelegate.
         /// </summary>
-        public void add_OnPluginUIMessageEvent(ICommunicatorEvent_OnPluginUIMessageEventEventHandler eventSink)
+        public void add_OnPluginUIMessageEvent(ICommunicatorEvent_OnPluginUIMessageEventEventHandler handler)
         {
             lock (this) {
                 int cookie;
@@ -568,7 +568,7 @@ namespace IxleTro
                 tmpSinkHelper = new ICommunicatorEvent_SinkHelper();
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
                 tmpSinkHelper.m_dwCookie = cookie;
-                tmpSinkHelper.m_OnPluginUIMessageEventDelegate = eventSink;
+                tmpSinkHelper.m_OnPluginUIMessageEventDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
         }
@@ -576,7 +576,7 @@ namespace IxleTro
         /// <summary>
         /// Matches on m_OnPluginUIMessageEventDelegate and uses the same shared teardown rule.
         /// </summary>
-        public void remove_OnPluginUIMessageEvent(ICommunicatorEvent_OnPluginUIMessageEventEventHandler eventSink)
+        public void remove_OnPluginUIMessageEvent(ICommunicatorEvent_OnPluginUIMessageEventEventHandler handler)
         {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -589,7 +589,7 @@ namespace IxleTro
                         do {
                             tmpSinkHelper = ((ICommunicatorEvent_SinkHelper)(this.m_aEventSinkHelpers[iEventCounter]));
                             if ((((tmpSinkHelper.m_OnPluginUIMessageEventDelegate != null) 
-                                        && (tmpSinkHelper.m_OnPluginUIMessageEventDelegate.Equals(eventSink) == true)) 
+                                        && (tmpSinkHelper.m_OnPluginUIMessageEventDelegate.Equals(handler) == true)) 
                                         == true)) {
                                 this.m_aEventSinkHelpers.RemoveAt(iEventCounter);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -611,7 +611,7 @@ namespace IxleTro
         /// <summary>
         /// Same add pattern, with the handler stored in m_OnLoginStatusChangeEventDelegate.
         /// </summary>
-        public void add_OnLoginStatusChangeEvent(ICommunicatorEvent_OnLoginStatusChangeEventEventHandler eventSink)
+        public void add_OnLoginStatusChangeEvent(ICommunicatorEvent_OnLoginStatusChangeEventEventHandler handler)
         {
             lock (this) {
                 int cookie;
@@ -622,7 +622,7 @@ namespace IxleTro
                 tmpSinkHelper = new ICommunicatorEvent_SinkHelper();
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
                 tmpSinkHelper.m_dwCookie = cookie;
-                tmpSinkHelper.m_OnLoginStatusChangeEventDelegate = eventSink;
+                tmpSinkHelper.m_OnLoginStatusChangeEventDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
         }
@@ -630,7 +630,7 @@ namespace IxleTro
         /// <summary>
         /// Matches on m_OnLoginStatusChangeEventDelegate and uses the same shared teardown rule.
         /// </summary>
-        public void remove_OnLoginStatusChangeEvent(ICommunicatorEvent_OnLoginStatusChangeEventEventHandler eventSink)
+        public void remove_OnLoginStatusChangeEvent(ICommunicatorEvent_OnLoginStatusChangeEventEventHandler handler)
         {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -643,7 +643,7 @@ namespace IxleTro
                         do {
                             tmpSinkHelper = ((ICommunicatorEvent_SinkHelper)(this.m_aEventSinkHelpers[iEventCounter]));
                             if ((((tmpSinkHelper.m_OnLoginStatusChangeEventDelegate != null) 
-                                        && (tmpSinkHelper.m_OnLoginStatusChangeEventDelegate.Equals(eventSink) 
+                                        && (tmpSinkHelper.m_OnLoginStatusChangeEventDelegate.Equals(handler) 
                                             == true)) 
                                         == true)) {
                                 this.m_aEventSinkHelpers.RemoveAt(iEventCounter);
@@ -666,7 +666,7 @@ namespace IxleTro
         /// <summary>
         /// Same add pattern, with the handler stored in m_OnConnectChangeEventDelegate.
         /// </summary>
-        public void add_OnConnectChangeEvent(ICommunicatorEvent_OnConnectChangeEventEventHandler eventSink)
+        public void add_OnConnectChangeEvent(ICommunicatorEvent_OnConnectChangeEventEventHandler handler)
         {
             lock (this) {
                 int cookie;
@@ -677,7 +677,7 @@ namespace IxleTro
                 tmpSinkHelper = new ICommunicatorEvent_SinkHelper();
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
                 tmpSinkHelper.m_dwCookie = cookie;
-                tmpSinkHelper.m_OnConnectChangeEventDelegate = eventSink;
+                tmpSinkHelper.m_OnConnectChangeEventDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
         }
@@ -685,7 +685,7 @@ namespace IxleTro
         /// <summary>
         /// Matches on m_OnConnectChangeEventDelegate and uses the same shared teardown rule.
         /// </summary>
-        public void remove_OnConnectChangeEvent(ICommunicatorEvent_OnConnectChangeEventEventHandler eventSink)
+        public void remove_OnConnectChangeEvent(ICommunicatorEvent_OnConnectChangeEventEventHandler handler)
         {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -698,7 +698,7 @@ namespace IxleTro
                         do {
                             tmpSinkHelper = ((ICommunicatorEvent_SinkHelper)(this.m_aEventSinkHelpers[iEventCounter]));
                             if ((((tmpSinkHelper.m_OnConnectChangeEventDelegate != null) 
-                                        && (tmpSinkHelper.m_OnConnectChangeEventDelegate.Equals(eventSink) == true)) 
+                                        && (tmpSinkHelper.m_OnConnectChangeEventDelegate.Equals(handler) == true)) 
                                         == true)) {
                                 this.m_aEventSinkHelpers.RemoveAt(iEventCounter);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -753,12 +753,12 @@ namespace IxleTro
         /// </summary>
         public int m_dwCookie;
 
-        public void OnRemoteInvokeSessionStatusChange(CRemoteInvokeSessionHelper aRemoteHelper, RemoteSessionCommand aCommand, int aRetval)
+        public void OnRemoteInvokeSessionStatusChange(CRemoteInvokeSessionHelper helper, RemoteSessionCommand Status, int err)
         {
             // With no delegate attached, the notification is dropped without error. An exception
             // thrown by the handler goes back to the engine as a failure result of this call.
             if ((m_OnRemoteInvokeSessionStatusChangeDelegate != null)) {
-                m_OnRemoteInvokeSessionStatusChangeDelegate(aRemoteHelper, aCommand, aRetval);
+                m_OnRemoteInvokeSessionStatusChangeDelegate(helper, Status, err);
             }
         }
 
@@ -791,11 +791,11 @@ namespace IxleTro
             // to look up its own connection point.
             Guid tmpEventGuid = new Guid(new byte[] { 0xaa, 0xbb, 0x80, 0x91, 0x33, 0x39, 0xe8, 0x47, 0x91, 0x2c, 0x24, 0xdd, 0x71, 0x38, 0x53, 0xbe });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpEventGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         
-        public void add_OnRemoteInvokeSessionStatusChange(IRemoteInvokeSessionEvent_OnRemoteInvokeSessionStatusChangeEventHandler eventSink)
+        public void add_OnRemoteInvokeSessionStatusChange(IRemoteInvokeSessionEvent_OnRemoteInvokeSessionStatusChangeEventHandler handler)
         {
             lock (this) {
                 int cookie;
@@ -808,12 +808,12 @@ namespace IxleTro
                 // OnRemoteInvokeSessionStatusChange sees null and ignores the call.
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
                 tmpSinkHelper.m_dwCookie = cookie;
-                tmpSinkHelper.m_OnRemoteInvokeSessionStatusChangeDelegate = eventSink;
+                tmpSinkHelper.m_OnRemoteInvokeSessionStatusChangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
         }
         
-        public void remove_OnRemoteInvokeSessionStatusChange(IRemoteInvokeSessionEvent_OnRemoteInvokeSessionStatusChangeEventHandler eventSink)
+        public void remove_OnRemoteInvokeSessionStatusChange(IRemoteInvokeSessionEvent_OnRemoteInvokeSessionStatusChangeEventHandler handler)
         {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -826,7 +826,7 @@ namespace IxleTro
                         do {
                             tmpSinkHelper = ((IRemoteInvokeSessionEvent_SinkHelper)(this.m_aEventSinkHelpers[iEventCounter]));
                             if ((((tmpSinkHelper.m_OnRemoteInvokeSessionStatusChangeDelegate != null) 
-                                        && (tmpSinkHelper.m_OnRemoteInvokeSessionStatusChangeDelegate.Equals(eventSink) 
+                                        && (tmpSinkHelper.m_OnRemoteInvokeSessionStatusChangeDelegate.Equals(handler) 
                                             == true)) 
                                         == true)) {
                                 // The helper leaves the list before Unadvise, so a throwing

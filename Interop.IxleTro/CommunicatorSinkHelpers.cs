@@ -34,7 +34,7 @@ namespace IxleTro
         /// and nothing else happens. Otherwise the arguments go to the delegate unchanged and in
         /// the same order.
         /// </summary>
-        public void OnCommLoginEvent(CCommunicator a, string b, int c, int d, string e, string f, int g)
+        public void OnCommLoginEvent(CCommunicator communicator, string userId, int result, int status, string info, string extra, int err)
         {
             // The delegate field is public and may be replaced at any time, so a null check is
             // needed before each call. With no handler attached, a callback from the native side
@@ -43,25 +43,25 @@ namespace IxleTro
             {
                 // A delegate that holds several handlers calls them in order. An exception from
                 // any handler propagates back through this method to the native caller.
-                this.m_OnCommLoginEventDelegate(a, b, c, d, e, f, g);
+                this.m_OnCommLoginEventDelegate(communicator, userId, result, status, info, extra, err);
                 return;
             }
         }
 
-        public void OnConnectChangeEvent(CCommunicator a, string b, string c, bool d, int e)
+        public void OnConnectChangeEvent(CCommunicator communicator, string userId, string info, bool connected, int err)
         {
             if (this.m_OnConnectChangeEventDelegate != null)
             {
-                this.m_OnConnectChangeEventDelegate(a, b, c, d, e);
+                this.m_OnConnectChangeEventDelegate(communicator, userId, info, connected, err);
                 return;
             }
         }
 
-        public void OnCustomMessageRecieveEvent(CCommunicator a, string b, string c, string d)
+        public void OnCustomMessageRecieveEvent(CCommunicator communicator, string userId, string name, string message)
         {
             if (this.m_OnCustomMessageRecieveEventDelegate != null)
             {
-                this.m_OnCustomMessageRecieveEventDelegate(a, b, c, d);
+                this.m_OnCustomMessageRecieveEventDelegate(communicator, userId, name, message);
                 return;
             }
         }
@@ -70,47 +70,47 @@ namespace IxleTro
         /// The CSimpleFileTransfer object is passed to the handler unchanged. This sink does not
         /// retain it.
         /// </summary>
-        public void OnFileRecievedEvent(CCommunicator a, string b, string c, CSimpleFileTransfer d)
+        public void OnFileRecievedEvent(CCommunicator communicator, string userId, string FileName, CSimpleFileTransfer transfer)
         {
             if (this.m_OnFileRecievedEventDelegate != null)
             {
-                this.m_OnFileRecievedEventDelegate(a, b, c, d);
+                this.m_OnFileRecievedEventDelegate(communicator, userId, FileName, transfer);
                 return;
             }
         }
 
-        public void OnLoginStatusChangeEvent(CCommunicator a, bool b, int c, int d)
+        public void OnLoginStatusChangeEvent(CCommunicator communicator, bool online, int status, int err)
         {
             if (this.m_OnLoginStatusChangeEventDelegate != null)
             {
-                this.m_OnLoginStatusChangeEventDelegate(a, b, c, d);
+                this.m_OnLoginStatusChangeEventDelegate(communicator, online, status, err);
                 return;
             }
         }
 
-        public void OnMessageRecieveEvent(CCommunicator a, string b, string c, bool d, string e)
+        public void OnMessageRecieveEvent(CCommunicator communicator, string userId, string message, bool flag, string info)
         {
             if (this.m_OnMessageRecieveEventDelegate != null)
             {
-                this.m_OnMessageRecieveEventDelegate(a, b, c, d, e);
+                this.m_OnMessageRecieveEventDelegate(communicator, userId, message, flag, info);
                 return;
             }
         }
 
-        public void OnMessageSendFailureEvent(CCommunicator a, string b, string c, CMessageError d)
+        public void OnMessageSendFailureEvent(CCommunicator communicator, string userId, string message, CMessageError error)
         {
             if (this.m_OnMessageSendFailureEventDelegate != null)
             {
-                this.m_OnMessageSendFailureEventDelegate(a, b, c, d);
+                this.m_OnMessageSendFailureEventDelegate(communicator, userId, message, error);
                 return;
             }
         }
 
-        public void OnPluginUIMessageEvent(CCommunicator a, string b, string c, string d)
+        public void OnPluginUIMessageEvent(CCommunicator communicator, string userId, string PluginId, string message)
         {
             if (this.m_OnPluginUIMessageEventDelegate != null)
             {
-                this.m_OnPluginUIMessageEventDelegate(a, b, c, d);
+                this.m_OnPluginUIMessageEventDelegate(communicator, userId, PluginId, message);
                 return;
             }
         }
@@ -119,38 +119,38 @@ namespace IxleTro
         /// The CLocalInvoke object is handed to the subscriber unchanged. This sink takes no action
         /// on the request itself.
         /// </summary>
-        public void OnRemoteInvokeRequestEvent(CCommunicator a, string b, string c, CLocalInvoke d)
+        public void OnRemoteInvokeRequestEvent(CCommunicator communicator, string userId, string name, CLocalInvoke invoke)
         {
             if (this.m_OnRemoteInvokeRequestEventDelegate != null)
             {
-                this.m_OnRemoteInvokeRequestEventDelegate(a, b, c, d);
+                this.m_OnRemoteInvokeRequestEventDelegate(communicator, userId, name, invoke);
                 return;
             }
         }
 
-        public void OnRemoteSessionRequestEvent(CCommunicator a, string b, string c, string d, CRemoteSessionHelper e)
+        public void OnRemoteSessionRequestEvent(CCommunicator communicator, string userId, string PluginId, string param, CRemoteSessionHelper remotehelper)
         {
             if (this.m_OnRemoteSessionRequestEventDelegate != null)
             {
-                this.m_OnRemoteSessionRequestEventDelegate(a, b, c, d, e);
+                this.m_OnRemoteSessionRequestEventDelegate(communicator, userId, PluginId, param, remotehelper);
                 return;
             }
         }
 
-        public void OnUserStatusChangeEvent(CCommunicator a, string b, bool c, int d)
+        public void OnUserStatusChangeEvent(CCommunicator communicator, string userId, bool online, int status)
         {
             if (this.m_OnUserStatusChangeEventDelegate != null)
             {
-                this.m_OnUserStatusChangeEventDelegate(a, b, c, d);
+                this.m_OnUserStatusChangeEventDelegate(communicator, userId, online, status);
                 return;
             }
         }
 
-        public void OnWebLoginEvent(CCommunicator a, bool b, string c)
+        public void OnWebLoginEvent(CCommunicator communicator, bool success, string info)
         {
             if (this.m_OnWebLoginEventDelegate != null)
             {
-                this.m_OnWebLoginEventDelegate(a, b, c);
+                this.m_OnWebLoginEventDelegate(communicator, success, info);
                 return;
             }
         }
@@ -188,11 +188,11 @@ namespace IxleTro
         public IEvsaVikConnectServiceEvent_OnClientConnectedEventHandler m_OnClientConnectedDelegate;
         public IEvsaVikConnectServiceEvent_OnServerDisconnectEventHandler m_OnServerDisconnectDelegate;
 
-        public void OnClientConnected(CConnectClient a)
+        public void OnClientConnected(CConnectClient client)
         {
             if (this.m_OnClientConnectedDelegate != null)
             {
-                this.m_OnClientConnectedDelegate(a);
+                this.m_OnClientConnectedDelegate(client);
                 return;
             }
         }
@@ -230,44 +230,44 @@ namespace IxleTro
         public IRemoteInvokeEvent_OnRemoteInvokeStreamEventEventHandler m_OnRemoteInvokeStreamEventDelegate;
         public int m_dwCookie;
 
-        public void OnRemoteInvokeEvent(CRemoteInvoke a, string b, bool c, int d, string e)
+        public void OnRemoteInvokeEvent(CRemoteInvoke invoke, string MethodName, bool success, int err, string result)
         {
             if (this.m_OnRemoteInvokeEventDelegate != null)
             {
-                this.m_OnRemoteInvokeEventDelegate(a, b, c, d, e);
+                this.m_OnRemoteInvokeEventDelegate(invoke, MethodName, success, err, result);
                 return;
             }
         }
 
-        public void OnRemoteInvokeProgressEvent(CRemoteInvoke a, string b, int c)
+        public void OnRemoteInvokeProgressEvent(CRemoteInvoke invoke, string MethodName, int progress)
         {
             if (this.m_OnRemoteInvokeProgressEventDelegate != null)
             {
-                this.m_OnRemoteInvokeProgressEventDelegate(a, b, c);
+                this.m_OnRemoteInvokeProgressEventDelegate(invoke, MethodName, progress);
                 return;
             }
         }
 
-        public void OnRemoteInvokeStatusEvent(CRemoteInvoke a, string b, string c)
+        public void OnRemoteInvokeStatusEvent(CRemoteInvoke invoke, string MethodName, string status)
         {
             if (this.m_OnRemoteInvokeStatusEventDelegate != null)
             {
-                this.m_OnRemoteInvokeStatusEventDelegate(a, b, c);
+                this.m_OnRemoteInvokeStatusEventDelegate(invoke, MethodName, status);
                 return;
             }
         }
 
         /// <summary>
-        /// The object is passed by reference in both directions. Anything the handler assigns to c
-        /// is copied back into the ref parameter, so the native caller can see a replacement value.
-        /// This is the only callback here that can return data.
+        /// The object is passed by reference in both directions. Anything the handler assigns to
+        /// data is copied back into the ref parameter, so the native caller can see a replacement
+        /// value. This is the only callback here that can return data.
         /// </summary>
-        public void OnRemoteInvokeStreamEvent(CRemoteInvoke a, string b, ref object c)
+        public void OnRemoteInvokeStreamEvent(CRemoteInvoke invoke, string MethodName, ref object data)
         {
+            // With no handler attached, data is left as it arrived.
             if (this.m_OnRemoteInvokeStreamEventDelegate != null)
             {
-                // With no handler attached, c is left as it arrived.
-                this.m_OnRemoteInvokeStreamEventDelegate(a, b, ref c);
+                this.m_OnRemoteInvokeStreamEventDelegate(invoke, MethodName, ref data);
                 return;
             }
         }

@@ -58,7 +58,7 @@ namespace IxleTro
             // Asks the container for the connection point that serves the event interface
             // identified above.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // Starts a fresh list, since no sinks are advised when Init runs.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
             return;
@@ -89,7 +89,7 @@ namespace IxleTro
                     sinkHelper = new IxleTro.IFileTransferSessionEvent_SinkHelper();
                     // If Advise throws, the helper is never added to the list, so a later remove
                     // has nothing to unadvise for it.
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     // The cookie is kept so that remove can Unadvise exactly this sink and no
                     // other.
                     sinkHelper.m_dwCookie = cookie;
@@ -174,7 +174,7 @@ namespace IxleTro
                         this.Init();
                     }
                     sinkHelper = new IxleTro.IFileTransferSessionEvent_SinkHelper();
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_OnFileTransferStatusChangeDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
@@ -250,13 +250,13 @@ namespace IxleTro
     {
         
         /// <summary>
-        /// These three fields are shared by the five events below and are only touched under the
+        /// These three fields are shared by the four events below and are only touched under the
         /// lock on this instance.
         /// </summary>
         private IConnectionPointContainer m_ConnectionPointContainer;
         
         /// <summary>
-        /// One sink helper per add, across all five events. This list is null before the first add
+        /// One sink helper per add, across all four events. This list is null before the first add
         /// and after the last remove.
         /// </summary>
         private ArrayList m_aEventSinkHelpers;
@@ -295,7 +295,7 @@ namespace IxleTro
                         240, 
                         107});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
             return;
         }
@@ -308,7 +308,7 @@ namespace IxleTro
                 int cookie;
                 sinkHelper = null;
                 cookie = 0;
-                // Serializes with add and remove for the other four events, which use the same
+                // Serializes with add and remove for the other three events, which use the same
                 // connection point and list.
                 System.Threading.Monitor.Enter(this);
                 try
@@ -320,7 +320,7 @@ namespace IxleTro
                     // Every add gets a separate sink and cookie, so duplicate subscriptions each
                     // receive callbacks.
                     sinkHelper = new IxleTro.ILocalInvokeEvent_SinkHelper();
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_OnLocalInvokeBeginEventDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
@@ -343,7 +343,7 @@ namespace IxleTro
                     {
                         len = this.m_aEventSinkHelpers.Count;
                         // Only the first helper whose begin delegate equals the value is removed.
-                        // Helpers made by the other four events have this delegate null.
+                        // Helpers made by the other three events have this delegate null.
                         for (i = 0; (i < len); i = (i + 1))
                         {
                             sinkHelper = ((IxleTro.ILocalInvokeEvent_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -394,7 +394,7 @@ namespace IxleTro
                         this.Init();
                     }
                     sinkHelper = new IxleTro.ILocalInvokeEvent_SinkHelper();
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_OnLocalInvokeProgressEventDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
@@ -460,7 +460,7 @@ namespace IxleTro
                         this.Init();
                     }
                     sinkHelper = new IxleTro.ILocalInvokeEvent_SinkHelper();
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_OnLocalInvokeEndEventDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
@@ -526,7 +526,7 @@ namespace IxleTro
                         this.Init();
                     }
                     sinkHelper = new IxleTro.ILocalInvokeEvent_SinkHelper();
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_OnLocalInvokeSessionStatusChangeDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
@@ -648,7 +648,7 @@ namespace IxleTro
                         139, 
                         166});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
             return;
         }
@@ -673,7 +673,7 @@ namespace IxleTro
                     sinkHelper = new IxleTro._ISoftManagerEvents_SinkHelper();
                     // A separate Advise per add. The cookie returned here is what remove later
                     // passes to Unadvise.
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_OnDownloadProgressDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
@@ -746,7 +746,7 @@ namespace IxleTro
                         this.Init();
                     }
                     sinkHelper = new IxleTro._ISoftManagerEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_OnDownloadFinishDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
@@ -814,7 +814,7 @@ namespace IxleTro
                         this.Init();
                     }
                     sinkHelper = new IxleTro._ISoftManagerEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_OnInstallFinishDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);

@@ -41,7 +41,7 @@ namespace IxleTro {
                         81,
                         251});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out pCP);
-            m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
         public void add_OnClientMessageArrivalEvent(IConnectClientEvent_OnClientMessageArrivalEventEventHandler eventHandler)
@@ -61,10 +61,10 @@ namespace IxleTro {
                 int cookieInt;
                 // Advise runs before the helper joins the list. If Advise throws, no helper
                 // without a cookie is left for remove to unadvise.
-                m_ConnectionPoint.Advise(((object)(eventSinkHelper)), out cookieInt);
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookieInt);
                 eventSinkHelper.m_dwCookie = cookieInt;
                 eventSinkHelper.m_OnClientMessageArrivalEventDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(((object)(eventSinkHelper)));
+                m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {
@@ -91,7 +91,7 @@ namespace IxleTro {
                             // eventHandler match. Sinks added for other events have this field
                             // null. A null or never-added handler removes nothing.
                             if (((eventSinkHelper.m_OnClientMessageArrivalEventDelegate != null) 
-                                        && (((System.Delegate)(eventSinkHelper.m_OnClientMessageArrivalEventDelegate)).Equals(((System.Delegate)(eventHandler))) != false)))
+                                        && (eventSinkHelper.m_OnClientMessageArrivalEventDelegate.Equals(eventHandler) != false)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -137,10 +137,10 @@ namespace IxleTro {
                 }
                 IConnectClientEvent_SinkHelper eventSinkHelper = new IConnectClientEvent_SinkHelper();
                 int cookieInt;
-                m_ConnectionPoint.Advise(((object)(eventSinkHelper)), out cookieInt);
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookieInt);
                 eventSinkHelper.m_dwCookie = cookieInt;
                 eventSinkHelper.m_OnClientDisconnectEventDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(((object)(eventSinkHelper)));
+                m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {
@@ -162,7 +162,7 @@ namespace IxleTro {
                         {
                             IConnectClientEvent_SinkHelper eventSinkHelper = ((IConnectClientEvent_SinkHelper)(m_aEventSinkHelpers[i]));
                             if (((eventSinkHelper.m_OnClientDisconnectEventDelegate != null) 
-                                        && (((System.Delegate)(eventSinkHelper.m_OnClientDisconnectEventDelegate)).Equals(((System.Delegate)(eventHandler))) != false)))
+                                        && (eventSinkHelper.m_OnClientDisconnectEventDelegate.Equals(eventHandler) != false)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -193,9 +193,9 @@ namespace IxleTro {
         /// The constructor only casts. The connection point is not looked up until the first add.
         /// An object without IConnectionPointContainer throws InvalidCastException here.
         /// </summary>
-        public IConnectClientEvent_EventProvider(object connectionPointContainer_An_Object)
+        public IConnectClientEvent_EventProvider(object container)
         {
-            m_ConnectionPointContainer = ((IConnectionPointContainer)(connectionPointContainer_An_Object));
+            m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
         public void Dispose()
         {

@@ -41,7 +41,7 @@ namespace IxleTro {
                         145,
                         109});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out pCP);
-            m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
         public void add_OnClientConnected(IEvsaVikConnectServiceEvent_OnClientConnectedEventHandler eventHandler)
@@ -61,10 +61,10 @@ namespace IxleTro {
                 int cookieInt;
                 // Advise runs before the helper joins the list. If Advise throws, no helper
                 // without a cookie is left for remove to unadvise.
-                m_ConnectionPoint.Advise(((object)(eventSinkHelper)), out cookieInt);
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookieInt);
                 eventSinkHelper.m_dwCookie = cookieInt;
                 eventSinkHelper.m_OnClientConnectedDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(((object)(eventSinkHelper)));
+                m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {
@@ -91,7 +91,7 @@ namespace IxleTro {
                             // eventHandler match. Disconnect sinks have it null. A null or
                             // never-added handler removes nothing.
                             if (((eventSinkHelper.m_OnClientConnectedDelegate != null) 
-                                        && (((System.Delegate)(eventSinkHelper.m_OnClientConnectedDelegate)).Equals(((System.Delegate)(eventHandler))) != false)))
+                                        && (eventSinkHelper.m_OnClientConnectedDelegate.Equals(eventHandler) != false)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -137,10 +137,10 @@ namespace IxleTro {
                 }
                 IEvsaVikConnectServiceEvent_SinkHelper eventSinkHelper = new IEvsaVikConnectServiceEvent_SinkHelper();
                 int cookieInt;
-                m_ConnectionPoint.Advise(((object)(eventSinkHelper)), out cookieInt);
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookieInt);
                 eventSinkHelper.m_dwCookie = cookieInt;
                 eventSinkHelper.m_OnServerDisconnectDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(((object)(eventSinkHelper)));
+                m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {
@@ -162,7 +162,7 @@ namespace IxleTro {
                         {
                             IEvsaVikConnectServiceEvent_SinkHelper eventSinkHelper = ((IEvsaVikConnectServiceEvent_SinkHelper)(m_aEventSinkHelpers[i]));
                             if (((eventSinkHelper.m_OnServerDisconnectDelegate != null) 
-                                        && (((System.Delegate)(eventSinkHelper.m_OnServerDisconnectDelegate)).Equals(((System.Delegate)(eventHandler))) != false)))
+                                        && (eventSinkHelper.m_OnServerDisconnectDelegate.Equals(eventHandler) != false)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -193,9 +193,9 @@ namespace IxleTro {
         /// The constructor only casts. The connection point is not looked up until the first add.
         /// An object without IConnectionPointContainer throws InvalidCastException here.
         /// </summary>
-        public IEvsaVikConnectServiceEvent_EventProvider(object connectionPointContainer_An_Object)
+        public IEvsaVikConnectServiceEvent_EventProvider(object container)
         {
-            m_ConnectionPointContainer = ((IConnectionPointContainer)(connectionPointContainer_An_Object));
+            m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
         public void Dispose()
         {

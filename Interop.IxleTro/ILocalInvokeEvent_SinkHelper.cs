@@ -61,7 +61,7 @@ namespace IxleTro {
         }
         
         /// <summary>
-        /// Handlers start null; the event add and remove accessors set them after construction.
+        /// Handlers start null; each add accessor sets one of them after construction.
         /// </summary>
         internal ILocalInvokeEvent_SinkHelper() {
             this.m_dwCookie = 0;

@@ -5,13 +5,13 @@ namespace IxleTro {
     internal sealed partial class IRemoteInvokeEvent_EventProvider: IRemoteInvokeEvent_Event, System.IDisposable
     {
         /// <summary>
-        /// Exposes the five remote-invoke events of a COM source through one connection point. Each
+        /// Exposes the four remote-invoke events of a COM source through one connection point. Each
         /// handler, whatever its event, gets its own sink helper and cookie in a single shared
         /// list.
         /// </summary>
         private IConnectionPointContainer m_ConnectionPointContainer;
         /// <summary>
-        /// Holds one sink helper per live subscription across all five events. It is null exactly
+        /// Holds one sink helper per live subscription across all four events. It is null exactly
         /// when m_ConnectionPoint is null, because Init sets both and the last remove clears both.
         /// </summary>
         private ArrayList m_aEventSinkHelpers;
@@ -42,12 +42,12 @@ namespace IxleTro {
                         6,
                         117});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out pCP);
-            m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
         public void add_OnRemoteInvokeEvent(IRemoteInvokeEvent_OnRemoteInvokeEventEventHandler eventHandler)
         {
-            // Every add and remove on this provider takes this lock, because all five events share
+            // Every add and remove on this provider takes this lock, because all four events share
             // the sink list and the connection point.
             System.Threading.Monitor.Enter(this);
             try
@@ -62,12 +62,12 @@ namespace IxleTro {
                 int cookieInt;
                 // Advise runs before the helper joins the list. If Advise throws, nothing is
                 // listed, and remove never meets a helper without a valid cookie.
-                m_ConnectionPoint.Advise(((object)(eventSinkHelper)), out cookieInt);
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookieInt);
                 eventSinkHelper.m_dwCookie = cookieInt;
-                // Only this event's field is set on the new sink. The other four stay null, so the
+                // Only this event's field is set on the new sink. The other three stay null, so the
                 // remove methods for other events skip this sink.
                 eventSinkHelper.m_OnRemoteInvokeEventDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(((object)(eventSinkHelper)));
+                m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {
@@ -94,7 +94,7 @@ namespace IxleTro {
                             // or never-added handler removes nothing, and the list stays as it
                             // was.
                             if (((eventSinkHelper.m_OnRemoteInvokeEventDelegate != null) 
-                                        && (((System.Delegate)(eventSinkHelper.m_OnRemoteInvokeEventDelegate)).Equals(((System.Delegate)(eventHandler))) != false)))
+                                        && (eventSinkHelper.m_OnRemoteInvokeEventDelegate.Equals(eventHandler) != false)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -141,10 +141,10 @@ namespace IxleTro {
                 }
                 IRemoteInvokeEvent_SinkHelper eventSinkHelper = new IRemoteInvokeEvent_SinkHelper();
                 int cookieInt;
-                m_ConnectionPoint.Advise(((object)(eventSinkHelper)), out cookieInt);
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookieInt);
                 eventSinkHelper.m_dwCookie = cookieInt;
                 eventSinkHelper.m_OnRemoteInvokeProgressEventDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(((object)(eventSinkHelper)));
+                m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {
@@ -170,7 +170,7 @@ namespace IxleTro {
                         {
                             IRemoteInvokeEvent_SinkHelper eventSinkHelper = ((IRemoteInvokeEvent_SinkHelper)(m_aEventSinkHelpers[i]));
                             if (((eventSinkHelper.m_OnRemoteInvokeProgressEventDelegate != null) 
-                                        && (((System.Delegate)(eventSinkHelper.m_OnRemoteInvokeProgressEventDelegate)).Equals(((System.Delegate)(eventHandler))) != false)))
+                                        && (eventSinkHelper.m_OnRemoteInvokeProgressEventDelegate.Equals(eventHandler) != false)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -214,10 +214,10 @@ namespace IxleTro {
                 }
                 IRemoteInvokeEvent_SinkHelper eventSinkHelper = new IRemoteInvokeEvent_SinkHelper();
                 int cookieInt;
-                m_ConnectionPoint.Advise(((object)(eventSinkHelper)), out cookieInt);
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookieInt);
                 eventSinkHelper.m_dwCookie = cookieInt;
                 eventSinkHelper.m_OnRemoteInvokeStatusEventDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(((object)(eventSinkHelper)));
+                m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {
@@ -243,7 +243,7 @@ namespace IxleTro {
                         {
                             IRemoteInvokeEvent_SinkHelper eventSinkHelper = ((IRemoteInvokeEvent_SinkHelper)(m_aEventSinkHelpers[i]));
                             if (((eventSinkHelper.m_OnRemoteInvokeStatusEventDelegate != null) 
-                                        && (((System.Delegate)(eventSinkHelper.m_OnRemoteInvokeStatusEventDelegate)).Equals(((System.Delegate)(eventHandler))) != false)))
+                                        && (eventSinkHelper.m_OnRemoteInvokeStatusEventDelegate.Equals(eventHandler) != false)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -285,10 +285,10 @@ namespace IxleTro {
                 }
                 IRemoteInvokeEvent_SinkHelper eventSinkHelper = new IRemoteInvokeEvent_SinkHelper();
                 int cookieInt;
-                m_ConnectionPoint.Advise(((object)(eventSinkHelper)), out cookieInt);
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookieInt);
                 eventSinkHelper.m_dwCookie = cookieInt;
                 eventSinkHelper.m_OnRemoteInvokeStreamEventDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(((object)(eventSinkHelper)));
+                m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {
@@ -314,7 +314,7 @@ namespace IxleTro {
                         {
                             IRemoteInvokeEvent_SinkHelper eventSinkHelper = ((IRemoteInvokeEvent_SinkHelper)(m_aEventSinkHelpers[i]));
                             if (((eventSinkHelper.m_OnRemoteInvokeStreamEventDelegate != null) 
-                                        && (((System.Delegate)(eventSinkHelper.m_OnRemoteInvokeStreamEventDelegate)).Equals(((System.Delegate)(eventHandler))) != false)))
+                                        && (eventSinkHelper.m_OnRemoteInvokeStreamEventDelegate.Equals(eventHandler) != false)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -345,9 +345,9 @@ namespace IxleTro {
         /// The constructor only casts. The connection point is not looked up until the first add.
         /// An object without IConnectionPointContainer throws InvalidCastException here.
         /// </summary>
-        public IRemoteInvokeEvent_EventProvider(object connectionPointContainer_An_Object)
+        public IRemoteInvokeEvent_EventProvider(object container)
         {
-            m_ConnectionPointContainer = ((IConnectionPointContainer)(connectionPointContainer_An_Object));
+            m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
         public void Dispose()
         {

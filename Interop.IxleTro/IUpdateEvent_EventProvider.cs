@@ -24,8 +24,7 @@ namespace IxleTro
 		/// </summary>
 		private IConnectionPoint m_ConnectionPoint;
 		/// <summary>
-		/// Initialize a newly created event provider object. You can demand this fires an object's
-		/// connection-point events.
+		/// Initialize a newly created event provider object.
 		/// </summary>
 		/// <param name="RCW">A reference to the __rcw to be supported by this instance.</param>
 		public IUpdateEvent_EventProvider( object RCW )
@@ -35,8 +34,9 @@ namespace IxleTro
 			m_ConnectionPointContainer = (IConnectionPointContainer)RCW;
 		}
 		/// <summary>
-		/// Attaches an event handler for the attached object. This method is called from the set 
-		/// property method of the attached OnUpdateEventDelegate property.
+		/// Attaches an event handler for the attached object. This method is called from the add
+		/// accessor of the explicit IUpdateEvent_Event.OnUpdateEvent implementation in
+		/// EventProviders.cs.
 		/// </summary>
 		/// <param name="handler">Delegate to be invoked for the event.</param>
 		public void add_OnUpdateEvent(IUpdateEvent_OnUpdateEventEventHandler handler)
@@ -61,10 +61,10 @@ namespace IxleTro
 			}
 		}
 		/// <summary>
-		/// Removes a specific event handler. This method is called by the remove property
-		/// for the attached OnUpdateEventDelegate property.
+		/// Removes a specific event handler. This method is called from the remove accessor of the
+		/// explicit IUpdateEvent_Event.OnUpdateEvent implementation in EventProviders.cs.
 		/// </summary>
-		/// <param name="handler">Delegate to be invoked for the event.</param>
+		/// <param name="handler">Delegate to remove.</param>
 		public void remove_OnUpdateEvent(IUpdateEvent_OnUpdateEventEventHandler handler)
 		{
 			lock(this)
@@ -98,8 +98,8 @@ namespace IxleTro
 			}				
 		}
 		/// <summary>
-		/// Connects to the connection-point that implements the managed event interface and
-		/// creates the list that holds the sink helpers.
+		/// Connects to the connection-point of the native source interface IUpdateEvent and creates
+		/// the list that holds the sink helpers.
 		/// </summary>
 		private void Init()
 		{

@@ -115,8 +115,9 @@ namespace IxleTro
     }
 
     /// <summary>
-    /// TypeLibType 2 marks the coclass as creatable, and ClassInterface 0 means no class interface
-    /// is generated; clients should call through the implemented interfaces.
+    /// TypeLibTypeFlags.FCanCreate marks the coclass as creatable, and ClassInterfaceType.None
+    /// means no class interface is generated; clients should call through the implemented
+    /// interfaces.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("915B23EC-DD7F-48BB-8EAC-1CF2385E96B4")]

@@ -20,13 +20,13 @@ namespace IxleTro
         /// </summary>
         public int m_dwCookie;
 
-        public void OnUpdateEvent(int a, bool b, string c, bool d)
+        public void OnUpdateEvent(int Type, bool success, string Version, bool force)
         {
             // A callback arriving before a handler is attached, or after it is cleared, must not
             // throw back into the native caller, so it is skipped.
             if (m_OnUpdateEventDelegate != null)
             {
-                m_OnUpdateEventDelegate(a, b, c, d);
+                m_OnUpdateEventDelegate(Type, success, Version, force);
             }
         }
 
@@ -56,27 +56,27 @@ namespace IxleTro
         /// </summary>
         public int m_dwCookie;
 
-        public void OnCheckModuleInvokeProgressEvent(string a, int b)
+        public void OnCheckModuleInvokeProgressEvent(string name, int progress)
         {
             if (m_OnCheckModuleInvokeProgressEventDelegate != null)
             {
-                m_OnCheckModuleInvokeProgressEventDelegate(a, b);
+                m_OnCheckModuleInvokeProgressEventDelegate(name, progress);
             }
         }
 
-        public void OnCheckModuleInvokeEvent(string a, bool b, string c)
+        public void OnCheckModuleInvokeEvent(string name, bool success, string result)
         {
             if (m_OnCheckModuleInvokeEventDelegate != null)
             {
-                m_OnCheckModuleInvokeEventDelegate(a, b, c);
+                m_OnCheckModuleInvokeEventDelegate(name, success, result);
             }
         }
 
-        public void OnCheckModuleInvokeStatusEvent(string a, string b)
+        public void OnCheckModuleInvokeStatusEvent(string name, string status)
         {
             if (m_OnCheckModuleInvokeStatusEventDelegate != null)
             {
-                m_OnCheckModuleInvokeStatusEventDelegate(a, b);
+                m_OnCheckModuleInvokeStatusEventDelegate(name, status);
             }
         }
 
@@ -100,11 +100,11 @@ namespace IxleTro
         public _IRemoteCallProxyEvents_OnRemoteCallEventEventHandler m_OnRemoteCallEventDelegate;
         public int m_dwCookie;
 
-        public void OnRemoteCallEvent(string a, bool b, string c)
+        public void OnRemoteCallEvent(string name, bool success, string result)
         {
             if (m_OnRemoteCallEventDelegate != null)
             {
-                m_OnRemoteCallEventDelegate(a, b, c);
+                m_OnRemoteCallEventDelegate(name, success, result);
             }
         }
 
@@ -125,11 +125,11 @@ namespace IxleTro
         public IRemoteSessionHelperEvent_OnRemoteSessionHelperStatusChangeEventHandler m_OnRemoteSessionHelperStatusChangeDelegate;
         public int m_dwCookie;
 
-        public void OnRemoteSessionHelperStatusChange(CRemoteSessionHelper a, RemoteSessionCommand b, int c)
+        public void OnRemoteSessionHelperStatusChange(CRemoteSessionHelper remotehelper, RemoteSessionCommand Status, int err)
         {
             if (m_OnRemoteSessionHelperStatusChangeDelegate != null)
             {
-                m_OnRemoteSessionHelperStatusChangeDelegate(a, b, c);
+                m_OnRemoteSessionHelperStatusChangeDelegate(remotehelper, Status, err);
             }
         }
 
@@ -150,11 +150,11 @@ namespace IxleTro
         public _ISystemMonitorEvents_MonitorEventEventHandler m_MonitorEventDelegate;
         public int m_dwCookie;
 
-        public void MonitorEvent(MonitorAction a, string b)
+        public void MonitorEvent(MonitorAction action, string info)
         {
             if (m_MonitorEventDelegate != null)
             {
-                m_MonitorEventDelegate(a, b);
+                m_MonitorEventDelegate(action, info);
             }
         }
 
@@ -177,20 +177,20 @@ namespace IxleTro
         public IConnectClientEvent_OnClientDisconnectEventEventHandler m_OnClientDisconnectEventDelegate;
         public int m_dwCookie;
 
-        public void OnClientMessageArrivalEvent(CConnectClient a, string b)
+        public void OnClientMessageArrivalEvent(CConnectClient client, string message)
         {
             if (m_OnClientMessageArrivalEventDelegate != null)
             {
-                m_OnClientMessageArrivalEventDelegate(a, b);
+                m_OnClientMessageArrivalEventDelegate(client, message);
             }
         }
 
-        public void OnClientDisconnectEvent(CConnectClient a)
+        public void OnClientDisconnectEvent(CConnectClient client)
         {
             // The disconnect notice is lost when no handler is attached at that moment.
             if (m_OnClientDisconnectEventDelegate != null)
             {
-                m_OnClientDisconnectEventDelegate(a);
+                m_OnClientDisconnectEventDelegate(client);
             }
         }
 

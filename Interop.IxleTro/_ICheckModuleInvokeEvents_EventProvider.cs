@@ -24,8 +24,7 @@ namespace IxleTro
 		/// </summary>
 		private IConnectionPoint m_ConnectionPoint;
 		/// <summary>
-		/// Initialize a newly created event provider object. You can demand this fires an object's
-		/// connection-point events.
+		/// Initialize a newly created event provider object.
 		/// </summary>
 		/// <param name="RCW">A reference to the __rcw to be supported by this instance.</param>
 		public _ICheckModuleInvokeEvents_EventProvider( object RCW )
@@ -35,17 +34,18 @@ namespace IxleTro
 			m_ConnectionPointContainer = (IConnectionPointContainer)RCW;
 		}
 		/// <summary>
-		/// Attaches an event handler for the attached object. This method is called from the set 
-		/// property method of the attached OnCheckModuleInvokeProgressEventDelegate property.
+		/// Attaches an event handler for the attached object. This method is called from the add
+		/// accessor of the explicit _ICheckModuleInvokeEvents_Event.OnCheckModuleInvokeProgressEvent
+		/// implementation in EventProviders.cs.
 		/// </summary>
 		/// <param name="handler">Delegate to be invoked for the event.</param>
 		public void add_OnCheckModuleInvokeProgressEvent(_ICheckModuleInvokeEvents_OnCheckModuleInvokeProgressEventEventHandler handler)
 		{
-			// All four events share one connection point and one list, so every add and remove for
+			// All three events share one connection point and one list, so every add and remove for
 			// any of them locks the same instance.
 			lock(this)
 			{
-				// The first handler of any of the four events opens the shared connection. Later
+				// The first handler of any of the three events opens the shared connection. Later
 				// adds of any kind reuse it.
 				if(m_ConnectionPoint == null) 
 					Init();
@@ -56,17 +56,18 @@ namespace IxleTro
 				// handler is added more than once.
 				m_ConnectionPoint.Advise(sinkHelper, out nCookie);
 				sinkHelper.m_dwCookie = nCookie;
-				// Only this event's delegate is set on the helper. Its other three delegate fields
+				// Only this event's delegate is set on the helper. Its other two delegate fields
 				// stay null.
 				sinkHelper.m_OnCheckModuleInvokeProgressEventDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
-		/// Removes a specific event handler. This method is called by the remove property
-		/// for the attached OnCheckModuleInvokeProgressEventDelegate property.
+		/// Removes a specific event handler. This method is called from the remove accessor of the
+		/// explicit _ICheckModuleInvokeEvents_Event.OnCheckModuleInvokeProgressEvent implementation
+		/// in EventProviders.cs.
 		/// </summary>
-		/// <param name="handler">Delegate to be invoked for the event.</param>
+		/// <param name="handler">Delegate to remove.</param>
 		public void remove_OnCheckModuleInvokeProgressEvent(_ICheckModuleInvokeEvents_OnCheckModuleInvokeProgressEventEventHandler handler)
 		{
 			lock(this)
@@ -77,13 +78,13 @@ namespace IxleTro
 					for( int helperIndex = 0; helperIndex < helperCount; helperIndex++ )
 					{
 						_ICheckModuleInvokeEvents_SinkHelper sinkHelper = (_ICheckModuleInvokeEvents_SinkHelper)m_aEventSinkHelpers[helperIndex];
-						// The list mixes helpers for all four events, so the null check skips
+						// The list mixes helpers for all three events, so the null check skips
 						// helpers that belong to another event before Equals is called.
 						if( sinkHelper.m_OnCheckModuleInvokeProgressEventDelegate != null && sinkHelper.m_OnCheckModuleInvokeProgressEventDelegate.Equals( handler ) )
 						{
 							m_aEventSinkHelpers.RemoveAt( helperIndex );
 							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
-							// helperCount covers helpers of all four events. The shared connection
+							// helperCount covers helpers of all three events. The shared connection
 							// is therefore released only when the helper just removed was the last
 							// one of any kind, and not when this event alone runs out of handlers.
 							if( helperCount == 1 )
@@ -103,8 +104,9 @@ namespace IxleTro
 			}				
 		}
 		/// <summary>
-		/// Attaches an event handler for the attached object. This method is called from the set 
-		/// property method of the attached OnCheckModuleInvokeEventDelegate property.
+		/// Attaches an event handler for the attached object. This method is called from the add
+		/// accessor of the explicit _ICheckModuleInvokeEvents_Event.OnCheckModuleInvokeEvent
+		/// implementation in EventProviders.cs.
 		/// </summary>
 		/// <param name="handler">Delegate to be invoked for the event.</param>
 		public void add_OnCheckModuleInvokeEvent(_ICheckModuleInvokeEvents_OnCheckModuleInvokeEventEventHandler handler)
@@ -123,10 +125,11 @@ namespace IxleTro
 			}
 		}
 		/// <summary>
-		/// Removes a specific event handler. This method is called by the remove property
-		/// for the attached OnCheckModuleInvokeEventDelegate property.
+		/// Removes a specific event handler. This method is called from the remove accessor of the
+		/// explicit _ICheckModuleInvokeEvents_Event.OnCheckModuleInvokeEvent implementation in
+		/// EventProviders.cs.
 		/// </summary>
-		/// <param name="handler">Delegate to be invoked for the event.</param>
+		/// <param name="handler">Delegate to remove.</param>
 		public void remove_OnCheckModuleInvokeEvent(_ICheckModuleInvokeEvents_OnCheckModuleInvokeEventEventHandler handler)
 		{
 			lock(this)
@@ -137,14 +140,14 @@ namespace IxleTro
 					for( int helperIndex = 0; helperIndex < helperCount; helperIndex++ )
 					{
 						_ICheckModuleInvokeEvents_SinkHelper sinkHelper = (_ICheckModuleInvokeEvents_SinkHelper)m_aEventSinkHelpers[helperIndex];
-						// Helpers added for the other three events have a null delegate here and
+						// Helpers added for the other two events have a null delegate here and
 						// are skipped.
 						if( sinkHelper.m_OnCheckModuleInvokeEventDelegate != null && sinkHelper.m_OnCheckModuleInvokeEventDelegate.Equals( handler ) )
 						{
 							m_aEventSinkHelpers.RemoveAt( helperIndex );
 							m_ConnectionPoint.Unadvise( sinkHelper.m_dwCookie );
-							// This releases the connection shared with the progress, status and
-							// invoke events, and only when no helper of any kind remains.
+							// This releases the connection shared with the progress and status
+							// events, and only when no helper of any kind remains.
 							if( helperCount == 1 )
 							{
 								Marshal.ReleaseComObject( m_ConnectionPoint );
@@ -158,8 +161,9 @@ namespace IxleTro
 			}				
 		}
 		/// <summary>
-		/// Attaches an event handler for the attached object. This method is called from the set 
-		/// property method of the attached OnCheckModuleInvokeStatusEventDelegate property.
+		/// Attaches an event handler for the attached object. This method is called from the add
+		/// accessor of the explicit _ICheckModuleInvokeEvents_Event.OnCheckModuleInvokeStatusEvent
+		/// implementation in EventProviders.cs.
 		/// </summary>
 		/// <param name="handler">Delegate to be invoked for the event.</param>
 		public void add_OnCheckModuleInvokeStatusEvent(_ICheckModuleInvokeEvents_OnCheckModuleInvokeStatusEventEventHandler handler)
@@ -178,10 +182,11 @@ namespace IxleTro
 			}
 		}
 		/// <summary>
-		/// Removes a specific event handler. This method is called by the remove property
-		/// for the attached OnCheckModuleInvokeStatusEventDelegate property.
+		/// Removes a specific event handler. This method is called from the remove accessor of the
+		/// explicit _ICheckModuleInvokeEvents_Event.OnCheckModuleInvokeStatusEvent implementation in
+		/// EventProviders.cs.
 		/// </summary>
-		/// <param name="handler">Delegate to be invoked for the event.</param>
+		/// <param name="handler">Delegate to remove.</param>
 		public void remove_OnCheckModuleInvokeStatusEvent(_ICheckModuleInvokeEvents_OnCheckModuleInvokeStatusEventEventHandler handler)
 		{
 			lock(this)
@@ -211,13 +216,13 @@ namespace IxleTro
 			}				
 		}
 		/// <summary>
-		/// Connects to the connection-point that implements the managed event interface and
-		/// creates the list that holds the sink helpers.
+		/// Connects to the connection-point of the native source interface _ICheckModuleInvokeEvents
+		/// and creates the list that holds the sink helpers.
 		/// </summary>
 		private void Init()
 		{
 			IConnectionPoint icp = null;
-			// Interface ID of the event source interface that carries all four check-module
+			// Interface ID of the event source interface that carries all three check-module
 			// events.
 			Guid iid = new Guid( new byte[] { 125, 249, 187, 143, 131, 169, 149, 77, 137, 43, 90, 203, 34, 121, 13, 75 } );
 			m_ConnectionPointContainer.FindConnectionPoint( ref iid, out icp );

@@ -3,8 +3,8 @@ namespace IxleTro {
     
     
     /// <summary>
-    /// Download and install callbacks share one sink and one connection cookie, so they connect and
-    /// disconnect together.
+    /// The provider creates a separate sink and connection cookie for each added handler; only the
+    /// connection point is shared, so each handler connects and disconnects on its own.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -22,30 +22,30 @@ namespace IxleTro {
         public int m_dwCookie;
         
         /// <summary>
-        /// Received and total are passed through unchanged, so a caller working out a percentage
-        /// must guard against a total of zero.
+        /// name, fsize and procsize are passed through unchanged, in the order the interface
+        /// declares them.
         /// </summary>
-        public void OnDownloadProgress(string softId, int received, int total) {
+        public void OnDownloadProgress(string name, int fsize, int procsize) {
             if ((this.m_OnDownloadProgressDelegate != null)) {
-                this.m_OnDownloadProgressDelegate(softId, received, total);
+                this.m_OnDownloadProgressDelegate(name, fsize, procsize);
                 return;
             }
         }
         
-        public void OnDownloadFinish(string softId, string filePath, bool success) {
+        public void OnDownloadFinish(string name, string FileName, bool result) {
             if ((this.m_OnDownloadFinishDelegate != null)) {
-                this.m_OnDownloadFinishDelegate(softId, filePath, success);
+                this.m_OnDownloadFinishDelegate(name, FileName, result);
                 return;
             }
         }
         
         /// <summary>
-        /// Installs are reported by a numeric id, while downloads are reported by the software id
+        /// Installs are reported by a numeric fid, while downloads are reported by the name
         /// string.
         /// </summary>
-        public void OnInstallFinish(int installId, bool success) {
+        public void OnInstallFinish(int fid, bool result) {
             if ((this.m_OnInstallFinishDelegate != null)) {
-                this.m_OnInstallFinishDelegate(installId, success);
+                this.m_OnInstallFinishDelegate(fid, result);
                 return;
             }
         }
