@@ -100,10 +100,10 @@ namespace EvsaVik.Client4
                 xScale = xScale / m.M11;
                 yScale = yScale / m.M22;
 
-                Grid RootVisual = this.Template.FindName("RootVisual", this) as Grid;
-                if (RootVisual != null)
+                Grid templateRoot = this.Template.FindName("RootVisual", this) as Grid;
+                if (templateRoot != null)
                 {
-                    RootVisual.LayoutTransform = new ScaleTransform(xScale, yScale);
+                    templateRoot.LayoutTransform = new ScaleTransform(xScale, yScale);
                 }
             }
             catch (Exception ex)

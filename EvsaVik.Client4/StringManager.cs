@@ -57,8 +57,8 @@ namespace EvsaVik.Client4
         #region Register
 
         /// <summary>
-        /// The length limits for registration fields live with the validation code and the resource
-        /// text, not here. Keep the wording in sync with those limits when either changes.
+        /// The length limits these texts name are not checked by RegisterViewModel, which checks only
+        /// for empty fields and matching passwords. Keep the wording in sync with any limit added.
         /// </summary>
         public static string InvalidAccountLength
         {
@@ -114,8 +114,8 @@ namespace EvsaVik.Client4
         #region VoiceCall
         /// <summary>
         /// The voice call, remote access and file transfer groups pair outcome texts with action
-        /// prompts. Remote access and file transfer have no Cancel or Unsupported entry of their
-        /// own, so adding one needs a matching resource key.
+        /// prompts. Remote access has no Cancel prompt, and file transfer has no Canceled or
+        /// Unsupported text of its own, so adding one needs a matching resource key.
         /// </summary>
         public static string VoiceCallAccepted
         {

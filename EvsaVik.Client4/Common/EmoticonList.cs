@@ -62,9 +62,9 @@ public static class EmoticonList
 			if (File.Exists(emotionFile)) {
 				// Sits outside the try, so malformed XML throws to the caller, while a missing
 				// Faces element or attribute only stops the loop.
-				XElement tempElement = XElement.Load(emotionFile);
+				XElement root = XElement.Load(emotionFile);
 				try {
-					var faceElements = tempElement.Element ("Faces").Elements ("Face");
+					var faceElements = root.Element ("Faces").Elements ("Face");
 					foreach (var face in faceElements) {
 						var emotion = new Emoticon ();
 						emotion.Pattern = face.Attribute ("patterns").Value;

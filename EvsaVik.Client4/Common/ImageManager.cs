@@ -11,7 +11,7 @@ namespace EvsaVik.Client4.Common
 	public class ImageManager
 	{
 		/// <summary>
-		/// Never assigned in this class, so it stays null unless set elsewhere.
+		/// Never assigned, so it is always null.
 		/// </summary>
 		private static Dictionary<string, BitmapSource> _imageDictionary;
 

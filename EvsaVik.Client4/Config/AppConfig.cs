@@ -47,10 +47,10 @@ namespace EvsaVik.Client4.Config
                 {
                     if (string.IsNullOrEmpty(_configFile))
                     {
-                        string channelF = Environment.CurrentDirectory;
-                        string channel = Path.Combine(channelF, "Config\\Config.ini");
+                        string currentDirectory = Environment.CurrentDirectory;
+                        string installConfigFile = Path.Combine(currentDirectory, "Config\\Config.ini");
 
-                        string channelName = OperateIniFile.ReadIniData("ClientInfo", "Channel", "", channel) + "_" + OperateIniFile.ReadIniData("ClientInfo", "mspCode", "", channel);
+                        string channelName = OperateIniFile.ReadIniData("ClientInfo", "Channel", "", installConfigFile) + "_" + OperateIniFile.ReadIniData("ClientInfo", "mspCode", "", installConfigFile);
 
                         string folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
                         folder = Path.Combine(folder, "EvsaVik/" + channelName);
@@ -161,7 +161,7 @@ namespace EvsaVik.Client4.Config
         private static string _chatServer = null;
 
         /// <summary>
-        /// 服试服服务器
+        /// STUN服务器
         /// </summary>
         public static string StunServer
         {

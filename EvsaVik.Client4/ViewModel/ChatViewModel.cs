@@ -29,7 +29,7 @@ namespace EvsaVik.Client4.ViewModel
 
         /// <summary>
         /// At most one voice and one remote-view session per chat. Each flag is set when such a
-        /// session is accepted and cleared in RemoteSession_OnClosing.
+        /// session reaches this chat, requested or received, and cleared in RemoteSession_OnClosing.
         /// </summary>
         bool m_bCallRemoteVoice = false;
         bool m_bCallRemoteView = false;
@@ -117,9 +117,9 @@ namespace EvsaVik.Client4.ViewModel
                      Application.Current.MainWindow.Hide();
                     // Captures go into a per-user folder. CreateDirectory does nothing if the
                     // folder already exists.
-                    string tmp_path = Path.Combine(AppConfig.DataPath, App.Client.UserInfo.ID, "CaptureScreen");
-                    Directory.CreateDirectory(tmp_path);
-                    ScreenCaputre sc = new ScreenCaputre(tmp_path);
+                    string captureFolder = Path.Combine(AppConfig.DataPath, App.Client.UserInfo.ID, "CaptureScreen");
+                    Directory.CreateDirectory(captureFolder);
+                    ScreenCaputre sc = new ScreenCaputre(captureFolder);
                     sc.ScreenCaputred += new EventHandler<ScreenCaputredEventArgs>(sc_ScreenCaputred);
                     sc.ScreenCaputreCancelled += new EventHandler<EventArgs>(sc_ScreenCaputreCancelled);
                     sc.StartCaputre(300, new Size(300,300));
@@ -180,7 +180,7 @@ namespace EvsaVik.Client4.ViewModel
         {
             // This plugin id marks a voice session. A second one arriving while a voice session is
             // open is declined and never listed.
-            if (remote_session.PluginId == "99270EAEEB06417CA697121D2BC619D6") //语音
+            if (remote_session.PluginId == VoiceCallViewModel.VoicePluginId) //语音
             {
                 if(!m_bCallRemoteVoice)
                     m_bCallRemoteVoice = true;
@@ -193,7 +193,7 @@ namespace EvsaVik.Client4.ViewModel
             }
 
             // Same rule for remote view: only one at a time, later ones are declined.
-            if (remote_session.PluginId == "CE5600A24FF349AF89F966BECCCCA4A3") //远程桌面
+            if (remote_session.PluginId == RemoteAccessViewModel.RemoteAccessPluginId) //远程桌面
             {
                 if (!m_bCallRemoteView)
                     m_bCallRemoteView = true;
@@ -311,11 +311,11 @@ namespace EvsaVik.Client4.ViewModel
         void RemoteSession_OnClosing(object sender, EventArgs e)
         {
             RemoteSessionViewModel model=sender as RemoteSessionViewModel;
-            if(model.PluginId == "99270EAEEB06417CA697121D2BC619D6")
+            if(model.PluginId == VoiceCallViewModel.VoicePluginId)
             {
                 m_bCallRemoteVoice = false;
             }
-            if(model.PluginId == "CE5600A24FF349AF89F966BECCCCA4A3")
+            if(model.PluginId == RemoteAccessViewModel.RemoteAccessPluginId)
             {
                 m_bCallRemoteView = false;
             }

@@ -199,18 +199,18 @@ namespace EvsaVik.Client4.ViewModel
                 string jsonString = client.IGetDataActiongetServiceCatList(Config.InstallConfig.ChannelCode, 0);
                 client.Close();
 
-                LogTools.WriteLoger(string.Format("获取服务类别json列表"));
+                LogTools.WriteLoger("获取服务类别json列表");
 
                 var serviceCatList = JsonConvert.DeserializeObject<JR_ServiceCatList>(jsonString);
 
-                LogTools.WriteLoger(string.Format("解析服务类别json列表完成"));
+                LogTools.WriteLoger("解析服务类别json列表完成");
                 // ResultContent.Content is a JSON string nested in the response, so it is
                 // deserialized a second time. If it is empty, CatCollection stays empty without an
                 // error.
                 if (serviceCatList != null && serviceCatList.ResultCode == 0 && !string.IsNullOrEmpty(serviceCatList.ResultContent.Content))
                 {
                     var catList = JsonConvert.DeserializeObject<List<ServiceCatInfo>>(serviceCatList.ResultContent.Content);
-                    LogTools.WriteLoger(string.Format("解析服务json列表信息完成"));
+                    LogTools.WriteLoger("解析服务json列表信息完成");
 
                     getFirstCatServiceListWsdlPortTypeClient clientServiceList = new getFirstCatServiceListWsdlPortTypeClient();
 
@@ -271,8 +271,8 @@ namespace EvsaVik.Client4.ViewModel
                 // Registration is automatic when either the stored user name or the stored
                 // password is empty. The account is the PC serial with the install prefix, the
                 // name is the serial, and the password is random.
-                string name = string.Format("{0}{1}", Config.InstallConfig.NamePrefix, AssetConfig.PcSN);
-                string account = AssetConfig.PcSN;
+                string account = string.Format("{0}{1}", Config.InstallConfig.NamePrefix, AssetConfig.PcSN);
+                string name = AssetConfig.PcSN;
                 string password = Guid.NewGuid().ToString("N");
 
                 
@@ -282,9 +282,9 @@ namespace EvsaVik.Client4.ViewModel
 
                     var client = new UserRegisterForAutoWsdlPortTypeClient();
                     var jsonString = client.IGetDataActionclientRegisterForAuto(
-                        name,
-                        password,
                         account,
+                        password,
+                        name,
                         Config.InstallConfig.ChannelCode,
                         Config.InstallConfig.MspCode,
                         "",
@@ -301,7 +301,7 @@ namespace EvsaVik.Client4.ViewModel
                     {
                         LogTools.WriteLoger("自动注册成功");
 
-                        EvsaVik.Client4.Config.AppConfig.UserName = name;
+                        EvsaVik.Client4.Config.AppConfig.UserName = account;
                         EvsaVik.Client4.Config.AppConfig.Password = password;
 
                         StatusText = StringManager.RegisterSuccessfull;

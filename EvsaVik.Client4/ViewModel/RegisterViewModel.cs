@@ -55,7 +55,7 @@ namespace EvsaVik.Client4.ViewModel
                         0);
             client.Close();
 
-            var jr = JsonSeralizer.JsonStringToObject<JR_Register>(jsonString);                
+            JsonSeralizer.JsonStringToObject<JR_Register>(jsonString);
         }
 
         public string Account

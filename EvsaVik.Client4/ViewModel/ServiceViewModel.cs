@@ -58,12 +58,12 @@ namespace EvsaVik.Client4.ViewModel
             // ImageUrl must be absolute. The cache name is the last URL segment, so
             // ".../img/pc.png" becomes "Image/Service/pc.png" under DataPath. Two URLs that end in
             // the same name share one cache file.
-            Uri baseUri = new Uri(Model.ImageUrl);
+            Uri imageUri = new Uri(Model.ImageUrl);
 
             string cacheDir = System.IO.Path.Combine(EvsaVik.Client4.Config.AppConfig.DataPath, "Image/Service");
             Directory.CreateDirectory(cacheDir);            
 
-            var cacheName = System.IO.Path.Combine(cacheDir, baseUri.Segments[baseUri.Segments.Length - 1]);
+            var cacheName = System.IO.Path.Combine(cacheDir, imageUri.Segments[imageUri.Segments.Length - 1]);
             var cacheFile = new FileInfo(cacheName);
 
             // A zero-length file counts as missing and is downloaded again.

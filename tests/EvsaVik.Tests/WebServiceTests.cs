@@ -74,14 +74,14 @@ namespace EvsaVik.Tests
         {
             // Arguments in the order MainPageViewModel.LoadData passes them.
             string serial = Guid.NewGuid().ToString("N");
-            string name = InstallConfig.NamePrefix + serial;
+            string account = InstallConfig.NamePrefix + serial;
             var client = new UserRegisterForAutoWsdlPortTypeClient();
             Func<JR_Register> register = () => JsonConvert.DeserializeObject<JR_Register>(client.IGetDataActionclientRegisterForAuto(
-                name, Guid.NewGuid().ToString("N"), serial, InstallConfig.ChannelCode, InstallConfig.MspCode, "", "", "", "autoReg", 0));
+                account, Guid.NewGuid().ToString("N"), serial, InstallConfig.ChannelCode, InstallConfig.MspCode, "", "", "", "autoReg", 0));
 
             var first = register();
             Assert.Equal(0, first.Flag);
-            Assert.Equal(name, first.Account);
+            Assert.Equal(account, first.Account);
 
             Assert.NotEqual(0, register().Flag);
         }
